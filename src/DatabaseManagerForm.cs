@@ -230,13 +230,14 @@ public partial class DatabaseManagerForm : Form {
     }
     
     /// <summary>
-    /// Reads Ayar row 44 and treats the text "1" as local-server mode. In that mode the local radio
-    /// is checked, the provider, preset and account groups are disabled and localModeEnabled is
-    /// set. Any other value selects SMTP mode and enables the groups again.
+    /// Reads pop3sec of Ayar row 44, which OnSaveModeClicked writes, and treats the text "1" as
+    /// local-server mode. In that mode the local radio is checked, the provider, preset and account
+    /// groups are disabled and localModeEnabled is set. Any other value selects SMTP mode and
+    /// enables the groups again.
     /// </summary>
     private void LoadSendMode() {
         object tanimsiz;
-        string query = "Select CONVERT(INT, iis_gonder) As iis_gonder from Ayar where ID=44";
+        string query = "Select CONVERT(INT, pop3sec) As iis_gonder from Ayar where ID=44";
         ADODB.Connection ADOCon = new ADODB.Connection();
         ADOCon.Open(connectionString, "", "", 0);
         ADODB.Recordset RS = ADOCon.Execute(query, out tanimsiz, 0);
@@ -838,7 +839,7 @@ public partial class DatabaseManagerForm : Form {
                     // Text values are escaped and the SSL flag and the constant go in unquoted.
                     // The combo shows the new row only if it meets the KAYIT_GRUBU and ID filter
                     // in LoadAccounts.
-                    ADOCon.Execute("INSERT INTO Ayar(Konusu,iisAddr,smtpUserID,smtpPass,gonderenAdres,port,pop3sec,KAYIT_GRUBU) VALUES ('" + EscapeSql(accountNameBox.Text) + "','" + EscapeSql(smtpUserBox.Text) + "','" + EscapeSql(smtpPasswordBox.Text) + "','" + EscapeSql(senderAddressBox.Text) + "','" + EscapeSql(smtpHostBox.Text) + "'," + sslFlag + ",1 )", out tanimsiz, 0);
+                    ADOCon.Execute("INSERT INTO Ayar(Konusu,iisAddr,smtpUserID,smtpPass,port,pop3sec,KAYIT_GRUBU) VALUES ('" + EscapeSql(accountNameBox.Text) + "','" + EscapeSql(smtpUserBox.Text) + "','" + EscapeSql(smtpPasswordBox.Text) + "','" + EscapeSql(senderAddressBox.Text) + "','" + EscapeSql(smtpHostBox.Text) + "'," + sslFlag + ",1 )", out tanimsiz, 0);
                     accountNameBox.Text = "";
                     accountNameBox.Enabled = true;
                     smtpUserBox.Text = "";

@@ -1563,7 +1563,7 @@ public partial class MainForm : Form
 
                 object ra;
 
-                if (!DatabaseManagerForm.a(con, ho))
+                if (!DatabaseManagerForm.CategoryExists(con, ho))
                 {
                     con.Execute("DELETE FROM veri WHERE email_id=" + selectedRecordId, out ra, 0);
                     con.Execute("DELETE FROM block WHERE block_email_adres ='" + ho.Replace("'", "''") + "'", out ra, 0);
