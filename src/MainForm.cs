@@ -989,7 +989,7 @@ public partial class MainForm : Form
                         recipientsListView.Items.Clear();
                         ADODB.Connection con = new ADODB.Connection();
                         con.Open(MainForm.connectionString, "admin", "", 0);
-                        string pattern = "^\\w+[\\+\\.\\_\\w-]*@([\\w-]+\\.)*\\w+[\\w-]*\\.([a-z]{2,4}|\\d+)$";
+                        string pattern = "^\\w+[\\+\\._\\w-]*@([\\w-]+\\.)*\\w+[\\w-]*\\.([a-z]{2,4}|\\d+)$";
                         Regex reg = new Regex(pattern);
                         int olineat = 0;
                         int size = 0;

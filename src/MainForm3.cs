@@ -1,7 +1,8 @@
 /*
  * The draft editor. It shows the mail_listesi_drop row whose id is currentDocId (RecordsForm sets
  * it before opening the editor); its settings button opens SettingsDialog, which sets
- * autoPageInterval and autoPageDelay.
+ * autoPageInterval and autoPageDelay. Load sets currentDocId back to 0, so an editor opened
+ * without a draft (from the menu) is empty.
  */
 using System;
 using System.ComponentModel;
@@ -33,6 +34,7 @@ public partial class MainForm3 : Form
     {
         object ra;
         object parameters = new object[] { currentDocId };
+        currentDocId = 0;
         ADODB.Connection con = new ADODB.Connection();
         con.Open(MainForm.connectionString, "admin", "", 0);
         ADODB.Command command = new ADODB.Command();

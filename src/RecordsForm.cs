@@ -155,7 +155,8 @@ public partial class RecordsForm : System.Windows.Forms.Form
             objAdapter1.Fill(maildrop, myRecordset, "maildrop");
             int nunberofRows = maildrop.Tables[0].Rows.Count;
             // Clearing before the loop keeps each refresh from appending duplicates of rows
-            // already shown.
+            // already shown; the selected draft's id is kept and selected again below.
+            string selectedId = listView1.SelectedItems.Count > 0 ? listView1.SelectedItems[0].Text : null;
             listView1.Items.Clear();
             if (nunberofRows > 0)
             {
@@ -179,6 +180,7 @@ public partial class RecordsForm : System.Windows.Forms.Form
                     items.SubItems.Add(dr[5].ToString());
                     items.SubItems.Add(dr[6].ToString());
                     listView1.Items.Add(items);
+                    items.Selected = items.Text == selectedId;
                     // Without this, WinForms applies the item's colours to every subitem and
                     // ignores the ForeColor set next.
                     listView1.Items[listView1.Items.Count - 1].UseItemStyleForSubItems = false;

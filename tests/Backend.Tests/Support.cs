@@ -64,6 +64,12 @@ static class Ui
         return (T)form.GetType().GetField(field, Any).GetValue(form);
     }
 
+    /// <summary>Whether a control is set to show, whether or not its form is on screen.</summary>
+    public static bool Shown(Control control)
+    {
+        return (bool)typeof(Control).GetField("is_visible", Any).GetValue(control);
+    }
+
     /// <summary>Calls a handler as its control would; an exception it throws comes out as itself.</summary>
     public static void Call(object form, string handler, EventArgs args = null)
     {
