@@ -19,7 +19,7 @@ public class MainFormTests
         // The lists keep a selection once they have their window, as on screen.
         Assert.NotEqual(IntPtr.Zero, Messages(form).Handle);
         Assert.NotEqual(IntPtr.Zero, Recipients(form).Handle);
-        Ui.Call(form, "RefreshMessages_Click");
+        Ui.Click(form, "button5");
         return form;
     }
 
@@ -41,15 +41,21 @@ public class MainFormTests
     static MainForm WithRecipients(int message, string extra = "")
     {
         MainForm form = Open(extra);
-        Select(Messages(form), message);
-        Ui.Call(form, "ShowRecipients_Click");
+        PickMessage(form, message);
+        Ui.Click(form, "button2");
         return form;
+    }
+
+    static void PickMessage(MainForm form, params int[] rows)
+    {
+        Select(Messages(form), rows);
+        Ui.Click(form, "messagesListView");
     }
 
     static void PickRecipient(MainForm form, int row)
     {
         Select(Recipients(form), row);
-        Ui.Call(form, "RecipientsListView_Click");
+        Ui.Click(form, "recipientsListView");
     }
 
     [Fact]
@@ -57,18 +63,18 @@ public class MainFormTests
     {
         MainForm form = Open();
         Panel panel = Ui.Get<Panel>(form, "newMessagePanel");
-        Ui.Call(form, "ShowNewMessagePanel");
+        Ui.Click(form, "button1");
         Assert.True(Ui.Shown(panel));
         Box(form, "newMessageTextBox").Text = "Kampanya";
-        Ui.Call(form, "SaveNewMessage_Click");
+        Ui.Click(form, "newMessageButton");
         Assert.Equal(new[] { "3", "Kampanya", (string)Db.Scalar(Db.Main, "SELECT mesaj_tarihi FROM mesaj WHERE mesaj_id = 3"), "0" }, Row(Messages(form), 2));
         Assert.False(Ui.Shown(panel));
 
         Box(form, "newMessageTextBox").Text = "K";
-        Assert.Equal(new[] { "Ltfen Mesaj ad bo braklmamaldr." }, Ui.Answer(DialogResult.OK, () => Ui.Call(form, "SaveNewMessage_Click")));
+        Assert.Equal(new[] { "Ltfen Mesaj ad bo braklmamaldr." }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "newMessageButton")));
         Assert.Equal(3, Db.Count(Db.Main, "SELECT COUNT(*) FROM mesaj"));
-        Ui.Call(form, "ShowNewMessagePanel");
-        Ui.Call(form, "HideNewMessagePanel");
+        Ui.Click(form, "button1");
+        Ui.Click(form, "newMessageClosePictureBox");
         Assert.False(Ui.Shown(panel));
     }
 
@@ -76,11 +82,11 @@ public class MainFormTests
     public void RenamePanelRenamesTheSelectedMessage()
     {
         MainForm form = Open();
-        Select(Messages(form), 1);
-        Ui.Call(form, "OpenRenamePanel_Click");
+        PickMessage(form, 1);
+        Ui.Click(form, "button4");
         Assert.Equal("Iki", Box(form, "renameTextBox").Text);
         Box(form, "renameTextBox").Text = "Yeni";
-        Ui.Call(form, "SaveRename_Click");
+        Ui.Click(form, "renameButton");
         Assert.Equal("Yeni", Messages(form).Items[1].SubItems[1].Text);
         Assert.Equal("Yeni", Db.Scalar(Db.Main, "SELECT mesaj_adi FROM mesaj WHERE mesaj_id = 2"));
         Assert.False(Ui.Shown(Ui.Get<Panel>(form, "renamePanel")));
@@ -90,16 +96,16 @@ public class MainFormTests
     public void DeletingMessagesTakesTheirRecipientsAndResultsOnlyAfterYes()
     {
         MainForm form = Open();
-        Select(Messages(form), 1);
-        Ui.Answer(DialogResult.No, () => Ui.Call(form, "DeleteMessages_Click"));
+        PickMessage(form, 1);
+        Ui.Answer(DialogResult.No, () => Ui.Click(form, "button3"));
         Assert.Equal(2, Db.Count(Db.Main, "SELECT COUNT(*) FROM mesaj"));
-        Ui.Answer(DialogResult.Yes, () => Ui.Call(form, "DeleteMessages_Click"));
+        Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "button3"));
         Assert.Equal(0, Db.Count(Db.Main, "SELECT COUNT(*) FROM veri WHERE mesaj_id = 2") + Db.Count(Db.Main, "SELECT COUNT(*) FROM sonuclar WHERE mesaj_id = 2"));
         Assert.Equal(new[] { "Bir" }, Messages(form).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
 
         form = Open("INSERT INTO mesaj (mesaj_adi, mesaj_tarihi) VALUES ('Uc', 'd3');");
-        Select(Messages(form), 0, 1);
-        Ui.Answer(DialogResult.Yes, () => Ui.Call(form, "DeleteMessages_Click"));
+        PickMessage(form, 0, 1);
+        Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "button3"));
         Assert.Equal("3", Db.Scalar(Db.Main, "SELECT group_concat(mesaj_id) FROM mesaj").ToString());
         Assert.Equal(0, Db.Count(Db.Main, "SELECT COUNT(*) FROM veri") + Db.Count(Db.Main, "SELECT COUNT(*) FROM sonuclar"));
         Assert.Single(Messages(form).Items);
@@ -112,8 +118,8 @@ public class MainFormTests
         Assert.Equal(new[] { "1", "Ali", "ali@example.com", "n1" }, Row(Recipients(form), 0));
         Assert.Equal(2, Recipients(form).Items.Count);
         Assert.True(new[] { "recipientButton1", "recipientButton2", "recipientButton3" }.All(b => Ui.Get<Button>(form, b).Enabled));
-        Select(Messages(form), 1);
-        Ui.Call(form, "LoadRecipients_Click");
+        PickMessage(form, 1);
+        Ui.Click(form, "groupBox2");
         Assert.Equal(new[] { "Can" }, Recipients(form).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
     }
 
@@ -123,11 +129,11 @@ public class MainFormTests
         MainForm form = WithRecipients(0);
         Box(form, "addNameTextBox").Text = "Veli";
         Box(form, "addAddressTextBox").Text = "veli at example";
-        Assert.Equal(new[] { "Email zerinde biim hatas olabilir" }, Ui.Answer(DialogResult.OK, () => Ui.Call(form, "AddRecipient_Click")));
+        Assert.Equal(new[] { "Email zerinde biim hatas olabilir" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "addRecipientButton")));
         Box(form, "addAddressTextBox").Text = "ali@example.com";
-        Assert.Equal(new[] { "ali@example.comAdres BirMesajna tekrar yklenmesi gereksizdir." }, Ui.Answer(DialogResult.OK, () => Ui.Call(form, "AddRecipient_Click")));
+        Assert.Equal(new[] { "ali@example.comAdres BirMesajna tekrar yklenmesi gereksizdir." }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "addRecipientButton")));
         Box(form, "addAddressTextBox").Text = "veli@example.com";
-        Ui.Call(form, "AddRecipient_Click");
+        Ui.Click(form, "addRecipientButton");
         Assert.Equal("3", Messages(form).Items[0].SubItems[3].Text);
         Assert.Equal("Veli", Row(Recipients(form), 2)[1]);
     }
@@ -137,14 +143,14 @@ public class MainFormTests
     {
         MainForm form = WithRecipients(0);
         PickRecipient(form, 1);
-        Ui.Call(form, "EditRecipientMenu_Click");
+        Ui.Click(form, "menuItem10");
         Assert.Equal("ayse@example.com", Box(form, "editAddressTextBox").Text);
         PickRecipient(form, 0);
-        Ui.Call(form, "EditRecipient_Click");
+        Ui.Click(form, "recipientButton2");
         Assert.Equal(new[] { "Ali", "ali@example.com", "n1" }, new[] { "editNameTextBox", "editAddressTextBox", "editNoteTextBox" }.Select(b => Box(form, b).Text));
         Box(form, "editNameTextBox").Text = "Ali Can";
         Box(form, "editAddressTextBox").Text = "alican@example.com";
-        Ui.Call(form, "SaveRecipient_Click");
+        Ui.Click(form, "editSaveButton");
         Assert.Equal(new[] { "1", "Ali Can", "alican@example.com", "n1" }, Row(Recipients(form), 0));
         Assert.Equal("alican@example.com", Db.Scalar(Db.Main, "SELECT email_adres FROM veri WHERE email_id = 1"));
         Assert.False(Ui.Shown(Ui.Get<Panel>(form, "editRecipientPanel")));
@@ -155,11 +161,11 @@ public class MainFormTests
     {
         MainForm form = WithRecipients(0, "INSERT INTO veri (kimden, email_adres, mesaj_id) VALUES ('Ece', 'ece@example.com', 1);");
         PickRecipient(form, 0);
-        Ui.Answer(DialogResult.Yes, () => Ui.Call(form, "DeleteRecipients_Click"));
+        Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "recipientButton3"));
         Select(Recipients(form), 0, 1);
-        Ui.Answer(DialogResult.Yes, () => Ui.Call(form, "DeleteRecipients_Click"));
-        Select(Messages(form), 0);
-        Ui.Call(form, "LoadRecipients_Click");
+        Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "recipientButton3"));
+        PickMessage(form, 0);
+        Ui.Click(form, "groupBox2");
         Assert.Empty(Recipients(form).Items);
         Assert.Equal(0, Db.Count(Db.Main, "SELECT COUNT(*) FROM veri WHERE mesaj_id = 1"));
         Assert.Equal("0", Messages(form).Items[0].SubItems[3].Text);
@@ -170,12 +176,12 @@ public class MainFormTests
     {
         MainForm form = WithRecipients(0, "INSERT INTO block (block_email_adres) VALUES ('ali@example.com'), ('ayse@example.com'); INSERT INTO Rel (Kategori) VALUES ('ayse@example.com');");
         PickRecipient(form, 0);
-        Ui.Answer(DialogResult.Yes, () => Ui.Call(form, "BlockRecipient_Click"));
+        Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "menuItem11"));
         Assert.Equal("ayse@example.com", Db.Scalar(Db.Main, "SELECT group_concat(email_adres) FROM veri WHERE mesaj_id = 1"));
         Assert.Equal("ayse@example.com", Db.Scalar(Db.Main, "SELECT group_concat(block_email_adres) FROM block"));
         Assert.Single(Recipients(form).Items);
         PickRecipient(form, 0);
-        Assert.Equal("ayse@example.com Block eklenemedi zaten tekrarlanyor.", Ui.Answer(DialogResult.Yes, () => Ui.Call(form, "BlockRecipient_Click"))[1]);
+        Assert.Equal("ayse@example.com Block eklenemedi zaten tekrarlanyor.", Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "menuItem11"))[1]);
         Assert.Equal(1, Db.Count(Db.Main, "SELECT COUNT(*) FROM block"));
     }
 
@@ -185,10 +191,10 @@ public class MainFormTests
         MainForm form = WithRecipients(0);
         TextBox search = Box(form, "searchTextBox");
         search.Text = "ay";
-        Ui.Call(form, "SearchButton_Click");
+        Ui.Click(form, "searchButton");
         Assert.Equal(2, Recipients(form).Items.Count);
         search.Text = "AYSE@example.com";
-        Ui.Call(form, "SearchButton_Click");
+        Ui.Click(form, "searchButton");
         Assert.Equal(new[] { "2" }, Recipients(form).Items.Cast<ListViewItem>().Select(i => i.Text));
     }
 
@@ -196,9 +202,9 @@ public class MainFormTests
     {
         string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
         File.WriteAllLines(file, lines, Encoding.GetEncoding("iso-8859-9"));
-        Select(Messages(form), 0);
+        PickMessage(form, 0);
         Ui.Get<RadioButton>(form, format).Checked = true;
-        return Ui.Answer(DialogResult.OK, () => Ui.Call(form, "ImportRecipients_Click"), Ui.Get<OpenFileDialog>(form, "fileDialog"), file).Single();
+        return Ui.Answer(DialogResult.OK, () => Ui.Click(form, "importButton"), Ui.Get<OpenFileDialog>(form, "fileDialog"), file).Single();
     }
 
     [Fact]
@@ -217,7 +223,7 @@ public class MainFormTests
         Assert.Equal("a@yandex.com,c@gmx.de", Db.Scalar(Db.Main, "SELECT group_concat(email_adres) FROM veri WHERE mesaj_id = 1 AND email_id > 4"));
         Assert.True(Ui.Get<CheckBox>(form, "allProvidersCheckBox").Checked);
 
-        Ui.Call(form, "StopImport_Click");
+        Ui.Click(form, "importPictureBox2");
         Assert.StartsWith("Toplam 1\n", Import(form, "plainFormatRadioButton", "d@example.com", "e@example.com"));
         Assert.Equal(0, Db.Count(Db.Main, "SELECT COUNT(*) FROM veri WHERE email_adres = 'e@example.com'"));
     }
@@ -227,7 +233,7 @@ public class MainFormTests
     {
         MainForm form = Open();
         Db.Run(Db.Main, "INSERT INTO mesaj (mesaj_adi, mesaj_tarihi) VALUES ('Uc', 'd3')");
-        Ui.Call(form, "RefreshMessages_Click");
+        Ui.Click(form, "button5");
         Assert.Equal(3, Messages(form).Items.Count);
         var keys = typeof(MainForm).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
         Assert.Equal(2, Ui.Answer(DialogResult.OK, () =>
@@ -238,7 +244,7 @@ public class MainFormTests
         FormClosingEventArgs closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
         Ui.Answer(DialogResult.No, () => Ui.Call(form, "MainForm_FormClosing", closing));
         Assert.True(closing.Cancel);
-        Ui.Call(form, "Minimize_Click");
+        Ui.Click(form, "pictureBox5");
         Assert.Equal(FormWindowState.Minimized, form.WindowState);
     }
 
@@ -246,8 +252,8 @@ public class MainFormTests
     public void MenuOpensTheOtherWindows()
     {
         MainForm form = Open();
-        foreach (string handler in new[] { "OpenDatabaseManager_Click", "OpenMainForm3Menu_Click", "OpenRecordsForm_Click", "OpenResultsForm_Click", "OpenActivationForm_Click", "OpenNoticeForm_Click" })
-            Ui.Call(form, handler);
+        foreach (string item in new[] { "menuItem3", "menuItem4", "menuItem5", "menuItem6", "menuItem13", "menuItem12" })
+            Ui.Click(form, item);
         Form[] open = Application.OpenForms.Cast<Form>().ToArray();
         Assert.Same(form, open.OfType<DatabaseManagerForm>().Single().Owner);
         Assert.Equal(6, new[] { typeof(DatabaseManagerForm), typeof(MainForm3), typeof(RecordsForm), typeof(ResultsForm), typeof(ActivationForm), typeof(NoticeForm) }.Count(t => open.Any(f => f.GetType() == t)));

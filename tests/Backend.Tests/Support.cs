@@ -70,6 +70,24 @@ static class Ui
         return (bool)typeof(Control).GetField("is_visible", Any).GetValue(control);
     }
 
+    /// <summary>Clicks a control or menu item of a form, through whatever handler the form joined to it.</summary>
+    public static void Click(object form, string field)
+    {
+        object target = form.GetType().GetField(field, Any).GetValue(form);
+        if (target is ToolStripItem) ((ToolStripItem)target).PerformClick();
+        else
+        {
+            try
+            {
+                typeof(Control).GetMethod("OnClick", Any).Invoke(target, new object[] { EventArgs.Empty });
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+    }
+
     /// <summary>Calls a handler as its control would; an exception it throws comes out as itself.</summary>
     public static void Call(object form, string handler, EventArgs args = null)
     {
