@@ -503,7 +503,7 @@ public partial class DatabaseManagerForm : Form {
     
     /// <summary>
     /// Lists the same Ayar rows as LoadAccounts, showing ID, name and a status text:
-    /// ActivationService.uz2 when the iisAddr column prints "True", uz3 otherwise. An
+    /// ActivationService.uz2 when the Aktifstatu column prints "True", uz3 otherwise. An
     /// OleDbException is shown in a message box instead of propagating.
     /// </summary>
     public 	void LoadDomains() {
@@ -511,7 +511,7 @@ public partial class DatabaseManagerForm : Form {
     {
 		ADODB.Connection ADOCon = new ADODB.Connection();
 		ADOCon.Open(connectionString, "", "", 0);
-		string query = "Select ID,Konusu,iisAddr From Ayar WHERE KAYIT_GRUBU = 1 AND ID < 1000";
+		string query = "Select ID,Konusu,Aktifstatu From Ayar WHERE KAYIT_GRUBU = 1 AND ID < 1000";
 		OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter();
 		ADODB.Recordset sorgu = new ADODB.Recordset();
 		DataSet ds = new DataSet("Adb");
@@ -722,8 +722,9 @@ public partial class DatabaseManagerForm : Form {
 	}
 	/// <summary>
 	/// Deletes the selected account row after confirmation, then fills the account boxes with
-	/// values from ActivationService instead of clearing them. The test button is enabled before
-	/// the question, so it stays enabled even when the answer is No.
+	/// values from ActivationService instead of clearing them, and leaves edit mode (editingUserId
+	/// back to zero) so that the next save inserts. The test button is enabled before the question,
+	/// so it stays enabled even when the answer is No.
 	/// </summary>
 	private void OnDeleteAccountClicked(object sender, EventArgs e)
     {
@@ -738,6 +739,7 @@ public partial class DatabaseManagerForm : Form {
             ADODB.Connection ADOCon = new ADODB.Connection();
             ADOCon.Open(connectionString, "", "", 0);
             ADOCon.Execute(query, out tanimsiz, 0);
+            editingUserId = 0;
             accountNameBox.Text = ActivationService.uEklenen2;
             smtpUserBox.Text = ActivationService.uEklenen3;
             smtpPasswordBox.Text = ActivationService.uMyAddr; 
@@ -897,9 +899,9 @@ public partial class DatabaseManagerForm : Form {
             object tanimsiz;
             ADODB.Connection ADOCon = new ADODB.Connection();
             ADOCon.Open(connectionString, "", "", 0);
-            // Writes name, user, password, sender address, IISAddr from the host box and pop3sec
-            // from the SSL box into the row that editingUserId points at.
-            ADOCon.Execute("UPDATE Ayar Set Konusu='" + EscapeSql(accountNameBox.Text) + "',SmtpUserID ='" + EscapeSql(smtpUserBox.Text) + "',smtpPass ='" + EscapeSql(smtpPasswordBox.Text) + "',gonderenAdres ='" + EscapeSql(senderAddressBox.Text) + "',IISAddr ='" + EscapeSql(smtpHostBox.Text) + "',pop3sec =" + sslFlag + " WHERE ID =" + editingUserId, out tanimsiz, 0);
+            // Writes the boxes into the columns the insert uses (Konusu, iisAddr, smtpUserID,
+            // smtpPass, port) and pop3sec from the SSL box, in the row editingUserId points at.
+            ADOCon.Execute("UPDATE Ayar Set Konusu='" + EscapeSql(accountNameBox.Text) + "',iisAddr ='" + EscapeSql(smtpUserBox.Text) + "',smtpUserID ='" + EscapeSql(smtpPasswordBox.Text) + "',smtpPass ='" + EscapeSql(senderAddressBox.Text) + "',port ='" + EscapeSql(smtpHostBox.Text) + "',pop3sec =" + sslFlag + " WHERE ID =" + editingUserId, out tanimsiz, 0);
             // Puts the button and group captions back to their add-mode texts; together with
             // editingUserId being reset below, the next save inserts again.
             saveAccountButton.Text = ActivationService.uy3;
@@ -1018,8 +1020,8 @@ public partial class DatabaseManagerForm : Form {
 
     /// <summary>
     /// Inserts the typed category into Rel unless an identical one already exists, in which case it
-    /// reports the duplicate and selects it in the list. Either way the list is then reloaded with
-    /// ActivationService.yj5 as the filter. An empty box only shows a message.
+    /// reports the duplicate. Either way the list is then reloaded with ActivationService.yj5 as the
+    /// filter, and the duplicate is selected in it. An empty box only shows a message.
     /// </summary>
     private void OnAddCategoryClicked(object sender, EventArgs e) {
 
@@ -1037,9 +1039,9 @@ public partial class DatabaseManagerForm : Form {
         else
         {
             MessageBox.Show(categoryBox.Text + " :Bu Kategorı Mevcut");
-            this.SelectCategory(categoryBox.Text);
         }
             this.LoadCategories(ActivationService.yj5);
+            this.SelectCategory(categoryBox.Text);
 		}
 		else
 		{
@@ -1262,8 +1264,8 @@ private void SelectCategory(string category)
 	}
 	/// <summary>
 	/// Saves 1 into pop3sec for the local radio and 0 for SMTP; if neither radio is checked it
-	/// saves 0. The update has no WHERE clause, so every Ayar row gets the value, and the form
-	/// closes afterwards.
+	/// saves 0. Only the send mode row 44, which LoadSendMode reads, gets the value (pop3sec of
+	/// the other rows is their SSL flag), and the form closes afterwards.
 	/// </summary>
 	private void OnSaveModeClicked(object sender, EventArgs e) {
         int mode = 0;
@@ -1277,7 +1279,7 @@ private void SelectCategory(string category)
 		object tanimsiz;
 		ADODB.Connection ADOCon = new ADODB.Connection();
 		ADOCon.Open(connectionString, "", "", 0);
-		ADOCon.Execute("UPDATE Ayar SET pop3sec = " + mode.ToString(), out tanimsiz, 0);
+		ADOCon.Execute("UPDATE Ayar SET pop3sec = " + mode.ToString() + " WHERE ID = 44", out tanimsiz, 0);
 		ADOCon.Close();
 		this.Close();
 
@@ -1420,8 +1422,8 @@ private void SelectCategory(string category)
 
     /// <summary>
     /// Loads the chosen account into the form for editing and stores its ID in editingUserId, so
-    /// the next save updates it. Query fields 1 to 6 fill, in order, the name, user, password,
-    /// sender address and host boxes and the SSL checkbox. When field 1 equals
+    /// the next save updates it. The boxes get the columns the insert wrote them to: Konusu, iisAddr,
+    /// smtpUserID, smtpPass and port, and the SSL checkbox pop3sec. When Konusu equals
     /// ActivationService.uMailName, the name box is locked and the host, user and SSL controls are
     /// hidden. Any exception ends in one fixed message.
     /// </summary>
@@ -1440,7 +1442,7 @@ private void SelectCategory(string category)
                 ADOCon.Open(connectionString, "", "", 0);
                 object tanimsiz;
                 ADODB.Recordset sorgu = ADOCon.Execute(query, out tanimsiz, 0);
-                string accountName = sorgu.Fields[1].Value.ToString();
+                string accountName = sorgu.Fields[0].Value.ToString();
                 if (accountName == ActivationService.uMailName) {
                     accountNameBox.Enabled = false;
                     smtpHostBox.Visible = false;
@@ -1451,10 +1453,10 @@ private void SelectCategory(string category)
                     smtpUserBox.Visible = true;
                     sslCheckBox.Visible = true;
                 }
-                accountNameBox.Text = sorgu.Fields[1].Value.ToString();
-                smtpUserBox.Text = sorgu.Fields[2].Value.ToString();
-                smtpPasswordBox.Text = sorgu.Fields[3].Value.ToString();
-                senderAddressBox.Text = sorgu.Fields[4].Value.ToString();
+                accountNameBox.Text = sorgu.Fields[0].Value.ToString();
+                smtpUserBox.Text = sorgu.Fields[3].Value.ToString();
+                smtpPasswordBox.Text = sorgu.Fields[1].Value.ToString();
+                senderAddressBox.Text = sorgu.Fields[2].Value.ToString();
                 smtpHostBox.Text = sorgu.Fields[5].Value.ToString();
                 // The checkbox is ticked only when pop3sec prints exactly as "True".
                 sslCheckBox.Checked = sorgu.Fields[6].Value.ToString() == "True" ? true : false;

@@ -1,5 +1,5 @@
 -- The settings file (SetDBnew.mdb), made at build when absent.
-CREATE TABLE Ayar (ID INTEGER PRIMARY KEY AUTOINCREMENT, Konusu TEXT, KAYIT_GRUBU INTEGER, iisAddr TEXT, smtpUserID TEXT, smtpPass TEXT, gonderenAdres TEXT, port TEXT, pop3sec BIT, Aktifstatu INTEGER);
+CREATE TABLE Ayar (ID INTEGER PRIMARY KEY AUTOINCREMENT, Konusu TEXT, KAYIT_GRUBU INTEGER, iisAddr TEXT, smtpUserID TEXT, smtpPass TEXT, gonderenAdres TEXT, port TEXT, pop3sec BIT, Aktifstatu BIT);
 CREATE TABLE config (ID INTEGER PRIMARY KEY, owner INTEGER);
 CREATE TABLE uyelik_ayar (uye_adi TEXT);
 CREATE TABLE Rel (Kategori TEXT);
