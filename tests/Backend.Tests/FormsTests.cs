@@ -18,11 +18,6 @@ public class FormsTests : IDisposable
         return Application.OpenForms.OfType<T>().Last();
     }
 
-    static string[] Row(ListViewItem item)
-    {
-        return item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
-    }
-
     /// <summary>Runs an action with Application.ThreadException handled as Program.Main does; gives back what reached it.</summary>
     static List<Exception> Caught(Action action)
     {
@@ -76,8 +71,8 @@ public class FormsTests : IDisposable
             RecordsForm records = Open<RecordsForm>();
             ListView list = Ui.Get<ListView>(records, "listView1");
             for (DateTime end = DateTime.Now.AddSeconds(5); list.Items.Count == 0 && DateTime.Now < end; Thread.Sleep(20)) Application.DoEvents();
-            Assert.Equal(new[] { "1", "Tüm Kişiler", "Kampanya", "Müşteriler", "2", "1.1.2026", "0" }, Row(list.Items[0]));
-            Assert.Equal(new[] { "2", "Tüm Kişiler", "Duyuru", "Tüm Kişiler", "0", "2.1.2026", "1" }, Row(list.Items[1]));
+            Assert.Equal(new[] { "1", "Tüm Kişiler", "Kampanya", "Müşteriler", "2", "1.1.2026", "0" }, Ui.Texts(list.Items[0]));
+            Assert.Equal(new[] { "2", "Tüm Kişiler", "Duyuru", "Tüm Kişiler", "0", "2.1.2026", "1" }, Ui.Texts(list.Items[1]));
             Assert.Equal(new[] { Color.Red, Color.Black }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[6].ForeColor));
 
             list.Items[1].Selected = true;

@@ -34,7 +34,7 @@ public class MainFormTests
 
     static string[] Row(ListView list, int row)
     {
-        return list.Items[row].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+        return Ui.Texts(list.Items[row]);
     }
 
     // Selects the message and lists its recipients, as the user does before any recipient job.

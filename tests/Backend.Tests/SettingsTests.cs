@@ -32,7 +32,7 @@ public class SettingsTests
 
     static string[] Items(ListView list)
     {
-        return list.Items.Cast<ListViewItem>().Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+        return list.Items.Cast<ListViewItem>().Select(i => string.Join(" ", Ui.Texts(i))).ToArray();
     }
 
     static readonly string[] Boxes = { "accountNameBox", "smtpUserBox", "smtpPasswordBox", "senderAddressBox", "smtpHostBox" };
@@ -164,7 +164,7 @@ public class SettingsTests
             {
                 Fill(form, "", "", "", "", "");
                 Ui.Get<CheckBox>(form, "sslCheckBox").Checked = !ssl[i];
-                Raise(Ui.Get<Control>(form, controls[i]), "OnClick", EventArgs.Empty);
+                Ui.Click(form, controls[i]);
                 string[] shown = Shown(form);
                 Assert.All(new[] { shown[0], shown[1], shown[2], shown[4] }, text => Assert.NotEqual("", text));
                 Assert.Equal(ssl[i], Ui.Get<CheckBox>(form, "sslCheckBox").Checked);

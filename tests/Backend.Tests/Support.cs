@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -62,6 +63,12 @@ static class Ui
     public static T Get<T>(object form, string field)
     {
         return (T)form.GetType().GetField(field, Any).GetValue(form);
+    }
+
+    /// <summary>The texts of a list row, its columns in order.</summary>
+    public static string[] Texts(ListViewItem item)
+    {
+        return item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
     }
 
     /// <summary>Whether a control is set to show, whether or not its form is on screen.</summary>
