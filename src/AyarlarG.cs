@@ -465,7 +465,7 @@ public class NoticeForm : Form
     }
     /// <summary>
     /// The form sets a hand cursor, which every child control inherits except commandsLabel, which
-    /// overrides it with Cursors.No. In this method only websiteLinkLabel gets a LinkClicked
+    /// overrides it with Cursors.No. websiteLinkLabel and homeLinkLabel each get a LinkClicked
     /// handler.
     /// </summary>
     private void InitializeComponent()
@@ -532,6 +532,7 @@ public class NoticeForm : Form
         this.homeLinkLabel.TabIndex = 13;
         this.homeLinkLabel.TabStop = true;
         this.homeLinkLabel.Text = "http://www.rennetec.example";
+        this.homeLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnHomeLinkClicked);
         // 
         // NoticeForm
         // 

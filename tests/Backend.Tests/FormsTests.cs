@@ -168,10 +168,14 @@ public class FormsTests : IDisposable
         NoticeForm notice = Open<NoticeForm>();
         Assert.NotSame(plain, about.Icon);
         Assert.NotSame(plain, notice.Icon);
-        LinkLabel site = Ui.Get<LinkLabel>(notice, "websiteLinkLabel");
         MethodInfo click = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
-        Exception thrown = Assert.Throws<TargetInvocationException>(() => click.Invoke(site, new object[] { new LinkLabelLinkClickedEventArgs(site.Links[0]) }));
-        Assert.IsType<Win32Exception>(thrown.InnerException);
+        foreach (string name in new[] { "homeLinkLabel", "websiteLinkLabel" })
+        {
+            LinkLabel link = Ui.Get<LinkLabel>(notice, name);
+            Exception thrown = Assert.Throws<TargetInvocationException>(() => click.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
+            Assert.IsType<Win32Exception>(thrown.InnerException);
+            Assert.True(Ui.Get<LinkLabel>(notice, "homeLinkLabel").LinkVisited);
+        }
         Assert.Equal(3, Ui.Get<ListView>(Open<ResultsForm>(), "resultsListView").Columns.Count);
     }
 

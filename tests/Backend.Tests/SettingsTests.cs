@@ -176,7 +176,7 @@ public class SettingsTests
     public void ChoosingTheOwnerAccountMovesOwnerReloadsLicenceAndCloses()
     {
         Db.Fresh();
-        Db.Run(Db.Settings, "INSERT INTO Ayar (ID, Konusu, KAYIT_GRUBU) VALUES (1, 'Ofis', 1), (2, 'Ev', 1); INSERT INTO config VALUES (1, 1), (2, 0)");
+        Db.Run(Db.Settings, "INSERT INTO Ayar (ID, Konusu, KAYIT_GRUBU) VALUES (1, 'Ofis', 1), (2, 'Ev', 1); UPDATE config SET owner = 1 WHERE ID = 1");
         using (MainForm main = new MainForm())
         {
             DatabaseManagerForm form = new DatabaseManagerForm();
@@ -185,7 +185,7 @@ public class SettingsTests
             Ui.Get<Label>(main, "licenseLabel").Text = "";
             Ui.Get<ComboBox>(form, "accountCombo").SelectedIndex = 1;
             Assert.Equal(new[] { "Ev Domain adresine güncellenmiştir.." }, Do(() => Ui.Click(form, "selectAccountButton")));
-            Assert.Equal("1:0 2:1", Row("SELECT group_concat(ID||':'||owner, ' ') FROM config"));
+            Assert.Equal("1:0 2:1 44:0", Row("SELECT group_concat(ID||':'||owner, ' ') FROM config"));
             Assert.Equal("Srm aktif deil lisans satn alnz!", Ui.Get<Label>(main, "licenseLabel").Text);
             Assert.True(form.IsDisposed);
         }
@@ -227,8 +227,7 @@ public class SettingsTests
     [Fact]
     public void DomainsAreAddedInsertedOwnedActivatedAndDeleted()
     {
-        using (DatabaseManagerForm form = Open("INSERT INTO Ayar (ID, Konusu, KAYIT_GRUBU, iisAddr) VALUES (1, 'Bir', 1, 'bir.example'), (2, 'Iki', 1, 'iki.example');"
-            + "INSERT INTO config VALUES (1, 1), (2, 0)"))
+        using (DatabaseManagerForm form = Open("INSERT INTO Ayar (ID, Konusu, KAYIT_GRUBU, iisAddr) VALUES (1, 'Bir', 1, 'bir.example'), (2, 'Iki', 1, 'iki.example');"))
         {
             Domain(form, "addDomainButton", "uc.example", "Uc", "1");
             Domain(form, "insertDomainButton", "dort.example", "Dort", "1");
@@ -238,7 +237,7 @@ public class SettingsTests
 
             form.UserList.Items[1].Selected = true;
             Assert.Empty(Do(() => Ui.Click(form, "setOwnerButton")));
-            Assert.Equal("1:0 2:1", Row("SELECT group_concat(ID||':'||owner, ' ') FROM config"));
+            Assert.Equal("1:0 2:1 44:0 45:0 46:0", Row("SELECT group_concat(ID||':'||owner, ' ') FROM config"));
             form.UserList.Items[1].Selected = true;
             Assert.Empty(Do(() => Ui.Click(form, "activateDomainButton")));
             Assert.Equal("2", Row("SELECT group_concat(ID) FROM Ayar WHERE Aktifstatu = 1"));
