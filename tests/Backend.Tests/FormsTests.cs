@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Management;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -168,12 +167,10 @@ public class FormsTests : IDisposable
         NoticeForm notice = Open<NoticeForm>();
         Assert.NotSame(plain, about.Icon);
         Assert.NotSame(plain, notice.Icon);
-        MethodInfo click = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
         foreach (string name in new[] { "homeLinkLabel", "websiteLinkLabel" })
         {
             LinkLabel link = Ui.Get<LinkLabel>(notice, name);
-            Exception thrown = Assert.Throws<TargetInvocationException>(() => click.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
-            Assert.IsType<Win32Exception>(thrown.InnerException);
+            Assert.Throws<Win32Exception>(() => Ui.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0])));
             Assert.True(Ui.Get<LinkLabel>(notice, "homeLinkLabel").LinkVisited);
         }
         Assert.Equal(3, Ui.Get<ListView>(Open<ResultsForm>(), "resultsListView").Columns.Count);

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -45,11 +44,7 @@ public class SettingsTests
 
     static string[] Shown(Form form) { return Boxes.Select(b => Ui.Get<MaskedTextBox>(form, b).Text).ToArray(); }
 
-    /// <summary>Raises a control's event as the user would (OnClick, OnKeyUp).</summary>
-    static void Raise(Control control, string on, EventArgs args)
-    {
-        typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
-    }
+    const string Owners = "SELECT group_concat(ID||':'||owner, ' ') FROM config";
 
     const string AccountColumns = "SELECT Konusu||'|'||iisAddr||'|'||smtpUserID||'|'||smtpPass||'|'||port||'|'||pop3sec FROM Ayar WHERE KAYIT_GRUBU = 1";
 
@@ -185,7 +180,7 @@ public class SettingsTests
             Ui.Get<Label>(main, "licenseLabel").Text = "";
             Ui.Get<ComboBox>(form, "accountCombo").SelectedIndex = 1;
             Assert.Equal(new[] { "Ev Domain adresine güncellenmiştir.." }, Do(() => Ui.Click(form, "selectAccountButton")));
-            Assert.Equal("1:0 2:1 44:0", Row("SELECT group_concat(ID||':'||owner, ' ') FROM config"));
+            Assert.Equal("1:0 2:1 44:0", Row(Owners));
             Assert.Equal("Srm aktif deil lisans satn alnz!", Ui.Get<Label>(main, "licenseLabel").Text);
             Assert.True(form.IsDisposed);
         }
@@ -237,7 +232,7 @@ public class SettingsTests
 
             form.UserList.Items[1].Selected = true;
             Assert.Empty(Do(() => Ui.Click(form, "setOwnerButton")));
-            Assert.Equal("1:0 2:1 44:0 45:0 46:0", Row("SELECT group_concat(ID||':'||owner, ' ') FROM config"));
+            Assert.Equal("1:0 2:1 44:0 45:0 46:0", Row(Owners));
             form.UserList.Items[1].Selected = true;
             Assert.Empty(Do(() => Ui.Click(form, "activateDomainButton")));
             Assert.Equal("2", Row("SELECT group_concat(ID) FROM Ayar WHERE Aktifstatu = 1"));
@@ -288,7 +283,7 @@ public class SettingsTests
             Ui.Click(form, "searchButton");
             Assert.Equal(new[] { "alfa", "alfabe" }, Items(form.SearchResults));
             search.Text = "bet";
-            Raise(search, "OnKeyUp", new KeyEventArgs(Keys.T));
+            Ui.Raise(search, "OnKeyUp", new KeyEventArgs(Keys.T));
             Assert.Equal(new[] { "beta" }, Items(form.SearchResults));
 
             search.Text = "alf";

@@ -82,16 +82,19 @@ static class Ui
     {
         object target = form.GetType().GetField(field, Any).GetValue(form);
         if (target is ToolStripItem) ((ToolStripItem)target).PerformClick();
-        else
+        else Raise((Control)target, "OnClick", EventArgs.Empty);
+    }
+
+    /// <summary>Raises a control's event as the user would (OnClick, OnKeyUp, OnLinkClicked); an exception a handler throws comes out as itself.</summary>
+    public static void Raise(Control control, string on, EventArgs args)
+    {
+        try
         {
-            try
-            {
-                typeof(Control).GetMethod("OnClick", Any).Invoke(target, new object[] { EventArgs.Empty });
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
+            control.GetType().GetMethod(on, Any).Invoke(control, new object[] { args });
+        }
+        catch (TargetInvocationException e)
+        {
+            throw e.InnerException;
         }
     }
 
