@@ -564,7 +564,7 @@ public class NoticeForm : Form
     /// </summary>
     private void OnWebsiteLinkClicked(Object sender, LinkLabelLinkClickedEventArgs e)
     {
-        this.homeLinkLabel.LinkVisited = true;
+        this.websiteLinkLabel.LinkVisited = true;
         System.Diagnostics.Process.Start("http://www.rennetec.example");
     }
     /// <summary>

@@ -327,14 +327,17 @@ public partial class DatabaseManagerForm : Form {
     }
 
     /// <summary>
-    /// Polls every 100 ms until at least one byte is waiting, with no time limit. It then reads the
-    /// available bytes into a 1024-byte buffer and parses the first three characters as the reply
-    /// code. For example, "220 ready" gives 220, which matches an expected 220.
+    /// Polls every 100 ms until at least one byte is waiting; a server that sends nothing for five
+    /// seconds gives false. It then reads the available bytes into a 1024-byte buffer and parses the
+    /// first three characters as the reply code. For example, "220 ready" gives 220, which matches
+    /// an expected 220.
     /// </summary>
     private static Boolean Check_Response(Socket socket, int expectedCode)
     {
+        int waited = 0;
         while (socket.Available == 0)
         {
+            if (waited++ == 50) return false;
             System.Threading.Thread.Sleep(100);
         }
         Byte[] responseArray = new Byte[1024];
@@ -444,7 +447,7 @@ public partial class DatabaseManagerForm : Form {
     /// to reload its status, shows a message and closes this form.
     /// </summary>
     private void OnAccountSelected(object sender, EventArgs e) {
-        if (((DisplayItem)accountCombo.SelectedItem).key != "") {
+        if (accountCombo.SelectedItem != null && ((DisplayItem)accountCombo.SelectedItem).key != "") {
             string id = ((DisplayItem)accountCombo.SelectedItem).key;
             string name = ((DisplayItem)accountCombo.SelectedItem).text;
             object tanimsiz;
@@ -728,7 +731,7 @@ public partial class DatabaseManagerForm : Form {
 	/// </summary>
 	private void OnDeleteAccountClicked(object sender, EventArgs e)
     {
-        if (((DisplayItem)accountCombo.SelectedItem).key != "") {
+        if (accountCombo.SelectedItem != null && ((DisplayItem)accountCombo.SelectedItem).key != "") {
             testMailButton.Enabled = true;
             string id = ((DisplayItem)accountCombo.SelectedItem).key;
             string name = ((DisplayItem)accountCombo.SelectedItem).text;
@@ -1038,6 +1041,7 @@ public partial class DatabaseManagerForm : Form {
 		}
         else
         {
+            ADOCon.Close();
             MessageBox.Show(categoryBox.Text + " :Bu Kategorı Mevcut");
         }
             this.LoadCategories(ActivationService.yj5);
@@ -1307,7 +1311,7 @@ private void SelectCategory(string category)
 	/// Sends a test mail once four boxes are filled. The sender and login come from
 	/// smtpPasswordBox, the password from senderAddressBox, the host from smtpUserBox and the port
 	/// from smtpHostBox, which must parse as an integer. The mail goes from the login address to
-	/// itself, and only SmtpException is caught and shown.
+	/// itself. SmtpException and a port that is not a number are caught and shown.
 	/// </summary>
 	private void OnTestMailClicked(object sender, EventArgs e)
     {
@@ -1371,6 +1375,10 @@ private void SelectCategory(string category)
                 MessageBox.Show("Mail Gönderilmiştir. ");
             }
             catch (SmtpException ee)
+            {
+                MessageBox.Show(ee.Message.ToString());
+            }
+            catch (FormatException ee)
             {
                 MessageBox.Show(ee.Message.ToString());
             }

@@ -353,6 +353,7 @@ public partial class MainForm : Form
         this.WatchNetworkAvailability();
 
         this.CheckInternetConnection();
+        if (!MainForm.isOnline) return;
 
         var Adapter = ActivationService.GetWindowsVersionName();
         if (Adapter == "Microsoft" || Adapter == null)
@@ -431,7 +432,7 @@ public partial class MainForm : Form
         else
         {
             MainForm.isOnline = false;
-            this.Text = "Email Gnd - Ynetici Uygulamas - Baln Kesik";
+            this.BeginInvoke(new MethodInvoker(delegate { this.Text = "Email Gnd - Ynetici Uygulamas - Baln Kesik"; }));
         }
     }
 
@@ -934,7 +935,7 @@ public partial class MainForm : Form
             else
             {
                 string filter = indt.Replace("'", "''");
-                sorgu = " AND (email_adres LIKE '" + filter + "' OR kimden LIKE '" + filter + "')";
+                sorgu = " AND (email_adres LIKE '%" + filter + "%' OR kimden LIKE '%" + filter + "%')";
             }
 
             string pdf = "SELECT * FROM veri WHERE mesaj_id=" + this.selectedTableId + sorgu + ";";
@@ -1576,6 +1577,7 @@ public partial class MainForm : Form
                 }
                 else
                 {
+                    con.Close();
                     MessageBox.Show(ho + " Block eklenemedi zaten tekrarlanyor.");
                 }
 

@@ -92,7 +92,7 @@ public partial class RecordsForm : System.Windows.Forms.Form
         System.Data.DataSet maildrop = new System.Data.DataSet("maildrop");
         int nunberofRows;
         sqlstring = "SELECT grup_adi from mail_grup WHERE id_grup = " + groupId + "";
-        conn_int.Open(MainForm.connectionString, "db_user", "db_password", 0);
+        conn_int.Open(MainForm.connectionString, "admin", "", 0);
         myRecordset.Open(sqlstring, conn_int, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockBatchOptimistic, 1);
         objAdapter1.Fill(maildrop, myRecordset, "maildrop");
         nunberofRows = maildrop.Tables[0].Rows.Count;
@@ -146,7 +146,7 @@ public partial class RecordsForm : System.Windows.Forms.Form
         {
             String s_string = "";
             ADODB.Connection conn_int = new ADODB.Connection();
-            conn_int.Open(MainForm.connectionString, "db_user", "db_password", 0);
+            conn_int.Open(MainForm.connectionString, "admin", "", 0);
             string sqlstring = "SELECT * from mail_listesi_drop";
             System.Data.OleDb.OleDbDataAdapter objAdapter1 = new System.Data.OleDb.OleDbDataAdapter();
             ADODB.Recordset myRecordset = new ADODB.Recordset();
@@ -216,9 +216,15 @@ public partial class RecordsForm : System.Windows.Forms.Form
                 if (int.TryParse(mdtoclr, out dropId))
                 {
                     ADODB.Connection conn_int = new ADODB.Connection();
-                    conn_int.Open(MainForm.connectionString, "db_user", "db_password", 0);
-                    conn_int.Execute("DELETE FROM mail_listesi_drop WHERE id =" + dropId, out _Misc, 0);
-                    conn_int.Close();
+                    conn_int.Open(MainForm.connectionString, "admin", "", 0);
+                    try
+                    {
+                        conn_int.Execute("DELETE FROM mail_listesi_drop WHERE id =" + dropId, out _Misc, 0);
+                    }
+                    finally
+                    {
+                        conn_int.Close();
+                    }
                 }
                 // Reload so the removed row disappears without waiting for the timer.
                 dropIslemi();

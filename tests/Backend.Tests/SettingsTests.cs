@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Xunit;
@@ -126,6 +127,7 @@ public class SettingsTests
             Do(() => Ui.Click(form, "deleteAccountButton"), DialogResult.Yes);
             Assert.Equal(0, Db.Count(Db.Settings, "SELECT COUNT(*) FROM Ayar WHERE KAYIT_GRUBU = 1"));
             Assert.Empty(combo.Items);
+            Assert.Empty(Do(() => Ui.Click(form, "deleteAccountButton")));
             Do(() => Ui.Click(form, "saveAccountButton"));
             Assert.Equal(1, Db.Count(Db.Settings, "SELECT COUNT(*) FROM Ayar WHERE KAYIT_GRUBU = 1"));
         }
@@ -178,6 +180,8 @@ public class SettingsTests
             form.Owner = main;
             form.Show();
             Ui.Get<Label>(main, "licenseLabel").Text = "";
+            Assert.Empty(Do(() => Ui.Click(form, "selectAccountButton")));
+            Assert.Equal("1:1 2:0 44:0", Row(Owners));
             Ui.Get<ComboBox>(form, "accountCombo").SelectedIndex = 1;
             Assert.Equal(new[] { "Ev Domain adresine güncellenmiştir.." }, Do(() => Ui.Click(form, "selectAccountButton")));
             Assert.Equal("1:0 2:1 44:0", Row(Owners));
@@ -207,6 +211,9 @@ public class SettingsTests
 
             Fill(form, "Ofis", "", "ali@example.com", "sifre", port.ToString());
             Assert.Equal(new[] { Text("uEklenen12") }, Do(() => Ui.Click(form, "testMailButton")));
+
+            Ui.Click(form, "pictureBox5");
+            Assert.Equal(new[] { "Input string was not in a correct format." }, Do(() => Ui.Click(form, "testMailButton")));
         }
     }
 
@@ -310,6 +317,13 @@ public class SettingsTests
         Assert.True(Ui.Get<RadioButton>(form, "smtpServerRadio").Checked);
         Assert.False(local.Checked);
         Assert.True(Ui.Get<GroupBox>(form, "accountGroup").Enabled);
+
+        TcpListener silent = new TcpListener(Dns.GetHostEntry("localhost").AddressList[0], 0);
+        silent.Start();
+        Task<bool> probe = Task.Run(() => DatabaseManagerForm.CheckSmtpServer("localhost", ((IPEndPoint)silent.LocalEndpoint).Port));
+        Assert.True(probe.Wait(15000));
+        Assert.False(probe.Result);
+        silent.Stop();
 
         using (new Smtp(25))
         {
