@@ -463,7 +463,7 @@ public partial class MainForm
         this.gmailCheckBox.TabIndex = 7;
         this.gmailCheckBox.Text = "Gmail";
         this.gmailCheckBox.UseVisualStyleBackColor = true;
-        this.gmailCheckBox.CheckedChanged += new System.EventHandler(this.ProviderCheckBox1_CheckedChanged);
+        this.gmailCheckBox.CheckedChanged += new System.EventHandler(this.GmailCheckBox_CheckedChanged);
         // 
         // yandexCheckBox
         // 
@@ -474,7 +474,7 @@ public partial class MainForm
         this.yandexCheckBox.TabIndex = 8;
         this.yandexCheckBox.Text = "Yandex";
         this.yandexCheckBox.UseVisualStyleBackColor = true;
-        this.yandexCheckBox.CheckedChanged += new System.EventHandler(this.ProviderCheckBox2_CheckedChanged);
+        this.yandexCheckBox.CheckedChanged += new System.EventHandler(this.YandexCheckBox_CheckedChanged);
         // 
         // hotmailCheckBox
         // 
@@ -485,7 +485,7 @@ public partial class MainForm
         this.hotmailCheckBox.TabIndex = 9;
         this.hotmailCheckBox.Text = "Hotmail";
         this.hotmailCheckBox.UseVisualStyleBackColor = true;
-        this.hotmailCheckBox.CheckedChanged += new System.EventHandler(this.ProviderCheckBox3_CheckedChanged);
+        this.hotmailCheckBox.CheckedChanged += new System.EventHandler(this.HotmailCheckBox_CheckedChanged);
         // 
         // extraProviderCheckBox
         // 
@@ -496,7 +496,7 @@ public partial class MainForm
         this.extraProviderCheckBox.TabIndex = 10;
         this.extraProviderCheckBox.Text = "İki";
         this.extraProviderCheckBox.UseVisualStyleBackColor = true;
-        this.extraProviderCheckBox.CheckedChanged += new System.EventHandler(this.ProviderCheckBox4_CheckedChanged);
+        this.extraProviderCheckBox.CheckedChanged += new System.EventHandler(this.ExtraProviderCheckBox_CheckedChanged);
         // 
         // otherProvidersCheckBox
         // 
@@ -507,7 +507,7 @@ public partial class MainForm
         this.otherProvidersCheckBox.TabIndex = 11;
         this.otherProvidersCheckBox.Text = "Yahoo, Mynet, GMX ve diğerleri";
         this.otherProvidersCheckBox.UseVisualStyleBackColor = true;
-        this.otherProvidersCheckBox.CheckedChanged += new System.EventHandler(this.ProviderCheckBox5_CheckedChanged);
+        this.otherProvidersCheckBox.CheckedChanged += new System.EventHandler(this.OtherProvidersCheckBox_CheckedChanged);
         // 
         // unusedProviderCheckBox
         // 
@@ -518,7 +518,7 @@ public partial class MainForm
         this.unusedProviderCheckBox.TabIndex = 12;
         this.unusedProviderCheckBox.Text = "Diğer";
         this.unusedProviderCheckBox.UseVisualStyleBackColor = true;
-        this.unusedProviderCheckBox.CheckedChanged += new System.EventHandler(this.ProviderCheckBox6_CheckedChanged);
+        this.unusedProviderCheckBox.CheckedChanged += new System.EventHandler(this.UnusedProviderCheckBox_CheckedChanged);
         // 
         // importButton
         // 

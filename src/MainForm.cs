@@ -271,7 +271,7 @@ public partial class MainForm : Form
 
     private GroupBox groupBox2;
 
-    private void NoOpHandler1(object A_0, EventArgs A_1)
+    private void NoOpHandler1(object sender, EventArgs e)
     {
 
     }
@@ -309,14 +309,14 @@ public partial class MainForm : Form
         }
     }
 
-    private void ShowNewMessagePanel(object A_0, EventArgs A_1)
+    private void ShowNewMessagePanel(object sender, EventArgs e)
     {
         newMessagePanel.Visible = true;
     }
 
-    protected override bool ProcessCmdKey(ref Message A_0, Keys A_1)
+    protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
     {
-        switch (A_1)
+        switch (keyData)
         {
             case Keys.S | Keys.Control:
                 MessageBox.Show("Seçtiini merkeze Email Adresini kaydetmiyorsun daha ne olsun.");
@@ -329,7 +329,7 @@ public partial class MainForm : Form
         return false;
     }
 
-    private void HideNewMessagePanel(object A_0, EventArgs A_1)
+    private void HideNewMessagePanel(object sender, EventArgs e)
     {
         newMessagePanel.Visible = false;
     }
@@ -422,9 +422,9 @@ public partial class MainForm : Form
          new System.Net.NetworkInformation.NetworkAvailabilityChangedEventHandler(OnNetworkAvailabilityChanged);
     }
 
-    private void OnNetworkAvailabilityChanged(object A_0, System.Net.NetworkInformation.NetworkAvailabilityEventArgs A_1)
+    private void OnNetworkAvailabilityChanged(object sender, System.Net.NetworkInformation.NetworkAvailabilityEventArgs e)
     {
-        if (A_1.IsAvailable)
+        if (e.IsAvailable)
         {
             MainForm.isOnline = true;
 
@@ -506,22 +506,22 @@ public partial class MainForm : Form
         licenseLabel.Text = data;
     }
 
-    private void SearchTextBox_KeyUp(object A_0, System.Windows.Forms.KeyEventArgs A_1)
+    private void SearchTextBox_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
     {
          if (searchTextBox.Text.Length > 2) this.LoadRecords(searchTextBox.Text);
     }
 
-    private void RefreshPublicIp(object A_0, EventArgs A_1)
+    private void RefreshPublicIp(object sender, EventArgs e)
     {
           string st = FetchPublicIp();
              
     }
 
-    private void MainForm_FormClosing(object A_0, FormClosingEventArgs A_1)
+    private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
     {
         if (DialogResult.Yes != MessageBox.Show("Email Gnderici'den ektim.", "ytmeil Gnderici", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
         {
-            A_1.Cancel = true;
+            e.Cancel = true;
         }
     }
 
@@ -558,7 +558,7 @@ public partial class MainForm : Form
 
 
     }
-    private void PromoPictureBox_MouseClick(object A_0, MouseEventArgs A_1)
+    private void PromoPictureBox_MouseClick(object sender, MouseEventArgs e)
     {
         Uri promoUri;
         if (Uri.TryCreate(this.promoLink, UriKind.Absolute, out promoUri)
@@ -655,7 +655,7 @@ public partial class MainForm : Form
             }
         }
     
-    public OleDbDataAdapter CreateAdapter(string A_0, ADODB.Connection A_1)
+    public OleDbDataAdapter CreateAdapter(string query, ADODB.Connection connection)
     {
         return new OleDbDataAdapter();
     }
@@ -702,7 +702,7 @@ public partial class MainForm : Form
         ds.Tables[0].Rows.Clear();
         return numrow.ToString();
     }
-    private void MessagesListView_Click(object A_0, EventArgs A_1)
+    private void MessagesListView_Click(object sender, EventArgs e)
     {
         if (messagesListView.SelectedItems.Count > 0)
         {
@@ -732,7 +732,7 @@ public partial class MainForm : Form
         }
     }
 
-    private void SaveNewMessage_Click(object A_0, EventArgs A_1)
+    private void SaveNewMessage_Click(object sender, EventArgs e)
     {
         if (newMessageTextBox.Text.Length > 1)
         {
@@ -756,18 +756,18 @@ public partial class MainForm : Form
         }
 
     }
-    private void OpenMainForm3_Click(object A_0, EventArgs A_1)
+    private void OpenMainForm3_Click(object sender, EventArgs e)
     {
         MainForm3 scr = new MainForm3();
         scr.Show();
         scr.Focus();
     }
-    private void CancelNewMessage_Click(object A_0, EventArgs A_1)
+    private void CancelNewMessage_Click(object sender, EventArgs e)
     {
         newMessagePanel.Visible = false;
     }
 
-    private void OpenRenamePanel_Click(object A_0, EventArgs A_1)
+    private void OpenRenamePanel_Click(object sender, EventArgs e)
     {
         if (messagesListView.SelectedItems.Count > 0)
         {
@@ -793,11 +793,11 @@ public partial class MainForm : Form
             }
         }
     }
-    private void CloseRenamePanel_Click(object A_0, EventArgs A_1)
+    private void CloseRenamePanel_Click(object sender, EventArgs e)
     {
         renamePanel.Visible = false;
     }
-    private void SaveRename_Click(object A_0, EventArgs A_1)
+    private void SaveRename_Click(object sender, EventArgs e)
     {
         if (renameTextBox.Text != String.Empty)
         {
@@ -825,7 +825,7 @@ public partial class MainForm : Form
 
         }
     }
-    private void DeleteMessages_Click(object A_0, EventArgs A_1)
+    private void DeleteMessages_Click(object sender, EventArgs e)
     {
         if (messagesListView.SelectedItems.Count == 1)
         {
@@ -893,7 +893,7 @@ public partial class MainForm : Form
             }
         }
     }
-    private void OpenImportPanel_Click(object A_0, EventArgs A_1)
+    private void OpenImportPanel_Click(object sender, EventArgs e)
     {
         if (messagesListView.SelectedItems.Count > 0)
         {
@@ -907,7 +907,7 @@ public partial class MainForm : Form
     }
 
 
-    private void CloseImportPanel_Click(object A_0, EventArgs A_1)
+    private void CloseImportPanel_Click(object sender, EventArgs e)
     {
         importPanel.Visible = false;
         allProvidersCheckBox.Checked = true;
@@ -964,7 +964,7 @@ public partial class MainForm : Form
             MessageBox.Show(ex.Message);
         }
     }
-    private void ImportRecipients_Click(object A_0, EventArgs A_1)
+    private void ImportRecipients_Click(object sender, EventArgs e)
     {
         if (messagesListView.SelectedItems.Count > 0)
         {
@@ -1137,7 +1137,7 @@ public partial class MainForm : Form
             MessageBox.Show("Ltfen nce Kitle ve Merkez seiniz");
         }
     }
-    private void ShowRecipients_Click(object A_0, EventArgs A_1)
+    private void ShowRecipients_Click(object sender, EventArgs e)
     {
         if (messagesListView.SelectedItems.Count > 0)
         {
@@ -1154,7 +1154,7 @@ public partial class MainForm : Form
         }
     }
 
-    private void DeleteRecipients_Click(object A_0, EventArgs A_1)
+    private void DeleteRecipients_Click(object sender, EventArgs e)
     {
         if (recipientsListView.SelectedItems.Count == 1)
         {
@@ -1205,14 +1205,14 @@ public partial class MainForm : Form
         }
     }
 
-    private void RecipientsListView_Click(object A_0, System.EventArgs A_1)
+    private void RecipientsListView_Click(object sender, System.EventArgs e)
     {
         if (recipientsListView.SelectedItems.Count > 0)
         {
             this.selectedRecordId = System.Convert.ToInt32(this.recipientsListView.SelectedItems[0].SubItems[0].Text);
         }
     }
-    private void AllProvidersCheckBox_CheckedChanged(object A_0, System.EventArgs A_1)
+    private void AllProvidersCheckBox_CheckedChanged(object sender, System.EventArgs e)
     {
         if (allProvidersCheckBox.Checked == true)
         {
@@ -1225,56 +1225,56 @@ public partial class MainForm : Form
             allProvidersCheckBox.Checked = true;
         }
     }
-    private void ProviderCheckBox1_CheckedChanged(object A_0, System.EventArgs A_1)
+    private void GmailCheckBox_CheckedChanged(object sender, System.EventArgs e)
     {
         allProvidersCheckBox.Checked = false;
     }
-    private void ProviderCheckBox2_CheckedChanged(object A_0, System.EventArgs A_1)
+    private void YandexCheckBox_CheckedChanged(object sender, System.EventArgs e)
     {
         allProvidersCheckBox.Checked = false;
     }
-    private void ProviderCheckBox3_CheckedChanged(object A_0, System.EventArgs A_1)
+    private void HotmailCheckBox_CheckedChanged(object sender, System.EventArgs e)
     {
         allProvidersCheckBox.Checked = false;
     }
-    private void ProviderCheckBox4_CheckedChanged(object A_0, EventArgs A_1)
+    private void ExtraProviderCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         allProvidersCheckBox.Checked = false;
     }
-    private void ProviderCheckBox5_CheckedChanged(object A_0, EventArgs A_1)
+    private void OtherProvidersCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         allProvidersCheckBox.Checked = false;
     }
-    private void ProviderCheckBox6_CheckedChanged(object A_0, EventArgs A_1)
+    private void UnusedProviderCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         allProvidersCheckBox.Checked = false;
     }
 
-    private void CloseAddRecipientPanel_Click(object A_0, EventArgs A_1)
+    private void CloseAddRecipientPanel_Click(object sender, EventArgs e)
     {
         addNameTextBox.Text = "Ad";
         addAddressTextBox.Text = "Email Adres";
         addSenderTextBox.Text = "Kimden";
         addRecipientPanel.Visible = false;
     }
-    private void OpenAddRecipientPanel_Click(object A_0, EventArgs A_1)
+    private void OpenAddRecipientPanel_Click(object sender, EventArgs e)
     {
         if (selectedTableId != 0) addRecipientPanel.Visible = true; else MessageBox.Show("Hi bir mesaj seimediniz nce bir mesaj seiniz lteml.", "Uyar");
     }
-    public int CountMatches(string input, ADODB.Connection A_1, int A_2)
+    public int CountMatches(string input, ADODB.Connection connection, int messageId)
     {
-        string sql = "SELECT email_id FROM veri WHERE email_adres ='" + (input ?? string.Empty).Replace("'", "''") + "' AND mesaj_id =" + A_2;
+        string sql = "SELECT email_id FROM veri WHERE email_adres ='" + (input ?? string.Empty).Replace("'", "''") + "' AND mesaj_id =" + messageId;
         ADODB.Recordset rs = new ADODB.Recordset();
         OleDbDataAdapter da = new OleDbDataAdapter();
         DataSet ds = new DataSet("mailchk");
-        rs.Open(sql, A_1, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, 1);
+        rs.Open(sql, connection, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, 1);
         da.Fill(ds, rs, "mesaj_kitleleri");
 
         int numrow = ds.Tables[0].Rows.Count;
         ds.Tables[0].Rows.Clear();
         return numrow;
     }
-    private void AddRecipient_Click(object A_0, System.EventArgs A_1)
+    private void AddRecipient_Click(object sender, System.EventArgs e)
     {
         if (addAddressTextBox.Text != "Email Adres")
         {
@@ -1318,7 +1318,7 @@ public partial class MainForm : Form
         }
     }
 
-    private void LoadRecipients_Click(object A_0, EventArgs A_1)
+    private void LoadRecipients_Click(object sender, EventArgs e)
     {
         if (messagesListView.SelectedItems.Count > 0)
         {
@@ -1337,7 +1337,7 @@ public partial class MainForm : Form
         }
 
     }
-    private void EditRecipient_Click(object A_0, EventArgs A_1)
+    private void EditRecipient_Click(object sender, EventArgs e)
     {
         if (recipientsListView.SelectedItems.Count > 0)
         {
@@ -1371,7 +1371,7 @@ public partial class MainForm : Form
         }
 
     }
-    private void EditRecipientMenu_Click(object A_0, EventArgs A_1)
+    private void EditRecipientMenu_Click(object sender, EventArgs e)
     {
         if (recipientsListView.SelectedItems.Count > 0)
         {
@@ -1405,7 +1405,7 @@ public partial class MainForm : Form
         }
 
     }
-    private void CloseEditPanel_Click(object A_0, EventArgs A_1)
+    private void CloseEditPanel_Click(object sender, EventArgs e)
     {
         editNoteTextBox.Text = "ithirasi";
         editAddressTextBox.Text = "Telefon";
@@ -1413,7 +1413,7 @@ public partial class MainForm : Form
         editRecipientPanel.Visible = false;
 
     }
-    private void SaveRecipient_Click(object A_0, EventArgs A_1)
+    private void SaveRecipient_Click(object sender, EventArgs e)
     {
         if (editAddressTextBox.Text != "Email Adi")
         {
@@ -1452,48 +1452,48 @@ public partial class MainForm : Form
             MessageBox.Show("Buraya Email Adi Yazilacak");
         }
     }
-    private void OpenDatabaseManager_Click(object A_0, EventArgs A_1)
+    private void OpenDatabaseManager_Click(object sender, EventArgs e)
     {
         DatabaseManagerForm scr = new DatabaseManagerForm();
         scr.Show();
         scr.Focus();
         scr.Owner = this;
     }
-    private void OpenMainForm3Menu_Click(object A_0, EventArgs A_1)
+    private void OpenMainForm3Menu_Click(object sender, EventArgs e)
     {
         MainForm3 scr = new MainForm3();
         scr.Show();
         scr.Focus();
     }
-    private void OpenRecordsForm_Click(object A_0, EventArgs A_1)
+    private void OpenRecordsForm_Click(object sender, EventArgs e)
     {
         RecordsForm scr = new RecordsForm();
         scr.Show();
         scr.Focus();
     }
-    private void OpenResultsForm_Click(object A_0, EventArgs A_1)
+    private void OpenResultsForm_Click(object sender, EventArgs e)
     {
         ResultsForm scr = new ResultsForm();
         scr.Show();
         scr.Focus();
     }
-    private void OpenActivationForm_Click(object A_0, EventArgs A_1)
+    private void OpenActivationForm_Click(object sender, EventArgs e)
     {
         ActivationForm scr = new ActivationForm();
         scr.Show();
         scr.Focus();
     }
-    private void ExitMenu_Click(object A_0, EventArgs A_1)
+    private void ExitMenu_Click(object sender, EventArgs e)
     {
         Application.Exit();
     }
-    private void OpenNoticeForm_Click(object A_0, EventArgs A_1)
+    private void OpenNoticeForm_Click(object sender, EventArgs e)
     {
         NoticeForm scr = new NoticeForm();
         scr.Show();
         scr.Focus();
     }
-    private void OpenVerificationForm_Click(object A_0, EventArgs A_1)
+    private void OpenVerificationForm_Click(object sender, EventArgs e)
     {
 
         VerificationForm scr = new VerificationForm();
@@ -1506,22 +1506,22 @@ public partial class MainForm : Form
         helpLabel.Text = "oryfullv3.3";
     }
 
-    public void SetMessage(string A_0)
+    public void SetMessage(string message)
     {
-        licenseLabel.Text = A_0;
+        licenseLabel.Text = message;
     }
 
-    private void OpenProjectPage_Click(object A_0, EventArgs A_1)
+    private void OpenProjectPage_Click(object sender, EventArgs e)
     {
         Process.Start("https://project.example/mailgo/");
     }
 
-    private void Minimize_Click(object A_0, EventArgs A_1)
+    private void Minimize_Click(object sender, EventArgs e)
     {
         this.WindowState = FormWindowState.Minimized;
     }
 
-    private void OpenMainForm3Owned_Click(object A_0, EventArgs A_1)
+    private void OpenMainForm3Owned_Click(object sender, EventArgs e)
     {
         MainForm3 scr = new MainForm3();
         scr.Show();
@@ -1529,7 +1529,7 @@ public partial class MainForm : Form
         scr.Focus();
     }
 
-    private void OpenRecordsFormOwned_Click(object A_0, EventArgs A_1)
+    private void OpenRecordsFormOwned_Click(object sender, EventArgs e)
     {
         RecordsForm scr = new RecordsForm();
         scr.Show();
@@ -1537,21 +1537,21 @@ public partial class MainForm : Form
         scr.Focus();
     }
 
-    private void ExitButton_Click(object A_0, EventArgs A_1)
+    private void ExitButton_Click(object sender, EventArgs e)
     {
         Application.Exit();
     }
 
-    private void ExitPictureBox_Click(object A_0, EventArgs A_1)
+    private void ExitPictureBox_Click(object sender, EventArgs e)
     {
         Application.Exit();
     }
 
-    private void NoOpHandler2(object A_0, EventArgs A_1)
+    private void NoOpHandler2(object sender, EventArgs e)
     {
     }
 
-    private void BlockRecipient_Click(object A_0, EventArgs A_1)
+    private void BlockRecipient_Click(object sender, EventArgs e)
     {
         if (selectedRecordId != 0)
         {
@@ -1591,12 +1591,12 @@ public partial class MainForm : Form
         }
     }
 
-    private void SearchButton_Click(object A_0, System.EventArgs A_1)
+    private void SearchButton_Click(object sender, System.EventArgs e)
     {
         if (searchTextBox.Text.Length > 2) this.LoadRecords(searchTextBox.Text);
     }
 
-    private void StopImport_Click(object A_0, EventArgs A_1)
+    private void StopImport_Click(object sender, EventArgs e)
     {
         MainForm.cancelRequested = true;
     }
@@ -1617,27 +1617,27 @@ public partial class MainForm : Form
         }
     }
 
-    private void OpenRemoteInfo_Click(object A_0, EventArgs A_1)
+    private void OpenRemoteInfo_Click(object sender, EventArgs e)
     {
         Process.Start("https://updates.example/emailgonderici?metin=" + remoteTextBox.Text);
     }
 
-    private void RefreshMessages_Click(object A_0, EventArgs A_1)
+    private void RefreshMessages_Click(object sender, EventArgs e)
     {
         LoadRecordList();
     }
 
-    private void WebBrowser_DocumentCompleted(object A_0, WebBrowserDocumentCompletedEventArgs A_1)
+    private void WebBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
     {
 
     }
 
-    private void CloseBrowserPanel_Click(object A_0, EventArgs A_1)
+    private void CloseBrowserPanel_Click(object sender, EventArgs e)
     {
         browserPanel.Visible = false;
     }
 
-    private void NoOpHandler3(object A_0, EventArgs A_1)
+    private void NoOpHandler3(object sender, EventArgs e)
     {
 
     }
@@ -1661,23 +1661,23 @@ public partial class MainForm : Form
         }
     }
 
-    private void OpenProjectPage2_Click(object A_0, EventArgs A_1)
+    private void OpenProjectPage2_Click(object sender, EventArgs e)
     {
         Process.Start("https://project.example/mailgo/");
     }
 
-    private void NoOpHandler4(object A_0, EventArgs A_1)
+    private void NoOpHandler4(object sender, EventArgs e)
     {
 
     }
 
-    protected override void Dispose(bool A_0)
+    protected override void Dispose(bool disposing)
     {
-        if (A_0 && this.components != null)
+        if (disposing && this.components != null)
         {
             this.components.Dispose();
         }
-        base.Dispose(A_0);
+        base.Dispose(disposing);
     }
 
     private IContainer components = null;

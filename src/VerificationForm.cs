@@ -26,15 +26,13 @@ public partial class VerificationForm : Form
     private System.ComponentModel.IContainer components = null;
     private int countdown = 10;
 
-    protected override void Dispose(bool A_0)
+    protected override void Dispose(bool disposing)
     {
-        // Same as A_0 && components != null, so components are disposed only on an explicit
-        // dispose.
-        if (!(!A_0 ? true : components == null))
+        if (disposing && components != null)
         {
             components.Dispose();
         }
-        base.Dispose(A_0);
+        base.Dispose(disposing);
     }
     public VerificationForm()
     {
@@ -47,7 +45,7 @@ public partial class VerificationForm : Form
     public MainForm OwnerHost
     {
         // The cast throws if Owner is not a MainForm, and gives null when there is no Owner.
-        get { return (MainForm)(object)Owner; }
+        get { return (MainForm)Owner; }
     }
     /// <summary>
     /// Programı aktifleştiren buttondur
