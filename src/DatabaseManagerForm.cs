@@ -24,7 +24,7 @@ using System.Text;
 
 public partial class DatabaseManagerForm : Form {
     public int loadedCount = 0;
-    public string defaultTitle = ActivationService.uv;
+    public string defaultTitle = ActivationService.SettingsTitle;
     public int selectedRecordId = 0;
     /// <summary>
     /// Set by the domain list actions to the ID they acted on, and reset to zero after a domain row
@@ -186,9 +186,8 @@ public partial class DatabaseManagerForm : Form {
         }
         LoadAccounts();
         LoadDomains();
-        // ActivationService.yj5 is passed as the filter; LoadCategories applies a LIKE filter
-        // unless the value equals ActivationService.yj6.
-        LoadCategories(ActivationService.yj5);
+        // With ActivationService.AllCategoriesFilter, LoadCategories lists every category.
+        LoadCategories(ActivationService.AllCategoriesFilter);
         // Attached on every load. OnSearchKeyUp reloads the categories only once the text is
         // longer than two characters.
         searchBox.KeyUp += OnSearchKeyUp;
@@ -261,10 +260,10 @@ public partial class DatabaseManagerForm : Form {
     }
 
     /// <summary>
-    /// Probes the host in ActivationService.iis on port 25 through CheckSmtpServer.
+    /// Probes the host in ActivationService.LocalSmtpHost on port 25 through CheckSmtpServer.
     /// </summary>
     private bool IsLocalSmtpAvailable() {
-        if(CheckSmtpServer(ActivationService.iis,25)) return true;
+        if(CheckSmtpServer(ActivationService.LocalSmtpHost,25)) return true;
         return false;
         
     }
@@ -497,7 +496,7 @@ public partial class DatabaseManagerForm : Form {
         }
         else
         {
-            MessageBox.Show(ActivationService.uy1, ActivationService.uy2);
+            MessageBox.Show(ActivationService.FillAllFieldsText, ActivationService.MissingInfoCaption);
         }
 
 
@@ -506,7 +505,7 @@ public partial class DatabaseManagerForm : Form {
     
     /// <summary>
     /// Lists the same Ayar rows as LoadAccounts, showing ID, name and a status text:
-    /// ActivationService.uz2 when the Aktifstatu column prints "True", uz3 otherwise. An
+    /// ActivationService.ActiveText when the Aktifstatu column prints "True", PassiveText otherwise. An
     /// OleDbException is shown in a message box instead of propagating.
     /// </summary>
     public 	void LoadDomains() {
@@ -523,7 +522,7 @@ public partial class DatabaseManagerForm : Form {
         UserList.Items.Clear(); 
 		foreach (DataRow rows in ds.Tables[0].Rows)
 		{
-			string status = rows[2].ToString()=="True"?ActivationService.uz2:ActivationService.uz3;
+			string status = rows[2].ToString()=="True"?ActivationService.ActiveText:ActivationService.PassiveText;
 			ListViewItem li = new ListViewItem();
 			li.Text = rows[0].ToString();
 			li.SubItems.Add(rows[1].ToString());
@@ -577,7 +576,7 @@ public partial class DatabaseManagerForm : Form {
             string name = UserList.SelectedItems[0].SubItems[1].Text.ToString();
             string id = UserList.SelectedItems[0].SubItems[0].Text.ToString();
 
-            DialogResult ask = MessageBox.Show(name + ActivationService.uz4, ActivationService.uz5, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            DialogResult ask = MessageBox.Show(name + ActivationService.DeleteDomainQuestion, ActivationService.WarningCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (ask != DialogResult.Yes) return;
             object tanimsiz;
             ADODB.Connection ADOCon = new ADODB.Connection();
@@ -593,7 +592,7 @@ public partial class DatabaseManagerForm : Form {
         }
         else
         {
-            MessageBox.Show(ActivationService.uz6, ActivationService.uz5);
+            MessageBox.Show(ActivationService.SelectDomainToDeleteText, ActivationService.WarningCaption);
         }
 
 
@@ -622,7 +621,7 @@ public partial class DatabaseManagerForm : Form {
         }
         else
         {
-            MessageBox.Show(ActivationService.uw2, ActivationService.uw22);
+            MessageBox.Show(ActivationService.SelectDomainText, ActivationService.WarningCaption);
         }
 
 
@@ -640,7 +639,7 @@ public partial class DatabaseManagerForm : Form {
             string id = UserList.SelectedItems[0].SubItems[0].Text.ToString();
 
 
-            DialogResult ask = MessageBox.Show(name + ActivationService.uz7, ActivationService.uz8, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            DialogResult ask = MessageBox.Show(name + ActivationService.DeleteRecordQuestion, ActivationService.DeleteConfirmCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (ask != DialogResult.Yes) return;
             object tanimsiz;
             ADODB.Connection ADOCon = new ADODB.Connection();
@@ -653,12 +652,12 @@ public partial class DatabaseManagerForm : Form {
         }
         else
         {
-            MessageBox.Show(ActivationService.uz9, ActivationService.uz5);
+            MessageBox.Show(ActivationService.SelectDomainToRemoveText, ActivationService.WarningCaption);
         }
         }
    else
    {
-           MessageBox.Show(ActivationService.uz10, ActivationService.uz11);
+           MessageBox.Show(ActivationService.LastDomainText, ActivationService.WarningCaption);
 
    }
 	}
@@ -686,7 +685,7 @@ public partial class DatabaseManagerForm : Form {
         }
         else
         {
-            MessageBox.Show(ActivationService.uw2, ActivationService.uw22);
+            MessageBox.Show(ActivationService.SelectDomainText, ActivationService.WarningCaption);
         }
 
 
@@ -717,7 +716,7 @@ public partial class DatabaseManagerForm : Form {
         }
         else
         {
-            MessageBox.Show(ActivationService.uy1, ActivationService.uy2);
+            MessageBox.Show(ActivationService.FillAllFieldsText, ActivationService.MissingInfoCaption);
         }
 
 
@@ -737,17 +736,17 @@ public partial class DatabaseManagerForm : Form {
             string name = ((DisplayItem)accountCombo.SelectedItem).text;
             object tanimsiz;
             string query = "Delete From Ayar Where ID =" + id;
-            DialogResult ask = MessageBox.Show(name + ActivationService.uz7, ActivationService.uz8, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            DialogResult ask = MessageBox.Show(name + ActivationService.DeleteRecordQuestion, ActivationService.DeleteConfirmCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (ask != DialogResult.Yes) return;
             ADODB.Connection ADOCon = new ADODB.Connection();
             ADOCon.Open(connectionString, "", "", 0);
             ADOCon.Execute(query, out tanimsiz, 0);
             editingUserId = 0;
-            accountNameBox.Text = ActivationService.uEklenen2;
-            smtpUserBox.Text = ActivationService.uEklenen3;
-            smtpPasswordBox.Text = ActivationService.uMyAddr; 
-            senderAddressBox.Text = ActivationService.uAdSoyad;
-            smtpHostBox.Text = ActivationService.uSmtpPort;
+            accountNameBox.Text = ActivationService.AccountNameText;
+            smtpUserBox.Text = ActivationService.SmtpServerText;
+            smtpPasswordBox.Text = ActivationService.MyAddressText; 
+            senderAddressBox.Text = ActivationService.FullNameText;
+            smtpHostBox.Text = ActivationService.SmtpPortText;
             sslCheckBox.Checked = false;
             ADOCon.Close();
             LoadAccounts();
@@ -791,7 +790,7 @@ public partial class DatabaseManagerForm : Form {
                 // host string, or the save stops with a message and nothing is written.
                 if (DomainRadio.Checked == true && !smtpPasswordBox.Text.Contains("samplehost.example"))
                         {
-                        MessageBox.Show(ActivationService.uEklenen6);
+                        MessageBox.Show(ActivationService.DomainAddressRequiredText);
                         }
                 else
                 {
@@ -859,7 +858,7 @@ public partial class DatabaseManagerForm : Form {
             }
             else 
             {
-                MessageBox.Show(ActivationService.uEklenen11, ActivationService.uEklenen4);
+                MessageBox.Show(ActivationService.FillAccountFieldsText, ActivationService.MissingInfoCaption);
             }
         }
         else
@@ -907,12 +906,12 @@ public partial class DatabaseManagerForm : Form {
             ADOCon.Execute("UPDATE Ayar Set Konusu='" + EscapeSql(accountNameBox.Text) + "',iisAddr ='" + EscapeSql(smtpUserBox.Text) + "',smtpUserID ='" + EscapeSql(smtpPasswordBox.Text) + "',smtpPass ='" + EscapeSql(senderAddressBox.Text) + "',port ='" + EscapeSql(smtpHostBox.Text) + "',pop3sec =" + sslFlag + " WHERE ID =" + editingUserId, out tanimsiz, 0);
             // Puts the button and group captions back to their add-mode texts; together with
             // editingUserId being reset below, the next save inserts again.
-            saveAccountButton.Text = ActivationService.uy3;
-            accountGroup.Text = ActivationService.uEklenen1;
+            saveAccountButton.Text = ActivationService.AddButtonText;
+            accountGroup.Text = ActivationService.AddAccountCaption;
             ADOCon.Close();
             editingUserId = 0;
             LoadAccounts();
-            MessageBox.Show(ActivationService.uEklenen9, ActivationService.uEklenen10);
+            MessageBox.Show(ActivationService.AccountUpdatedText, ActivationService.InfoCaption);
             accountNameBox.Enabled = true;
             accountNameBox.Text = "";
             smtpUserBox.Text = "";
@@ -1023,8 +1022,8 @@ public partial class DatabaseManagerForm : Form {
 
     /// <summary>
     /// Inserts the typed category into Rel unless an identical one already exists, in which case it
-    /// reports the duplicate. Either way the list is then reloaded with ActivationService.yj5 as the
-    /// filter, and the duplicate is selected in it. An empty box only shows a message.
+    /// reports the duplicate. Either way the list is then reloaded with every category, and the
+    /// duplicate is selected in it. An empty box only shows a message.
     /// </summary>
     private void OnAddCategoryClicked(object sender, EventArgs e) {
 
@@ -1044,12 +1043,12 @@ public partial class DatabaseManagerForm : Form {
             ADOCon.Close();
             MessageBox.Show(categoryBox.Text + " :Bu Kategorı Mevcut");
         }
-            this.LoadCategories(ActivationService.yj5);
+            this.LoadCategories(ActivationService.AllCategoriesFilter);
             this.SelectCategory(categoryBox.Text);
 		}
 		else
 		{
-                        MessageBox.Show(ActivationService.uSoyle,ActivationService.uSoyleb);
+                        MessageBox.Show(ActivationService.EnterCategoryText,ActivationService.WarningCaption);
 		}
 
 }
@@ -1088,16 +1087,16 @@ private void SelectCategory(string category)
 		return false;
 	}
     /// <summary>
-    /// Reloads the category list, sorted ascending. Any filter other than ActivationService.yj6
-    /// becomes a substring match, so "abc" gives Where Kategori Like '%abc%'. The count label shows
-    /// the size of the whole table, not of the filtered list.
+    /// Reloads the category list, sorted ascending. Any filter other than AllCategoriesFilter becomes
+    /// a substring match, so "abc" gives Where Kategori Like '%abc%'. The count label shows the size
+    /// of the whole table, not of the filtered list.
     /// </summary>
     private void LoadCategories(string filter) {
         try
         {
             ADODB.Connection ADOCon = new ADODB.Connection();
             ADOCon.Open(connectionString, "", "", 0);
-            string condition = filter != ActivationService.yj6 ? " Where Kategori Like '%" + EscapeSql(filter) + "%'" : "";
+            string condition = filter != ActivationService.AllCategoriesFilter ? " Where Kategori Like '%" + EscapeSql(filter) + "%'" : "";
             string query = "Select Kategori from Rel" + condition + " ORDER BY Kategori ASC";
             OleDbDataAdapter da = new OleDbDataAdapter();
             ADODB.Recordset sorgu = new ADODB.Recordset();
@@ -1134,7 +1133,7 @@ private void SelectCategory(string category)
     /// </summary>
     private void OnDeleteCategoriesClicked(object sender, EventArgs e) {
         if (SearchResults.SelectedItems.Count > 0) {
-            DialogResult ask = MessageBox.Show(ActivationService.uSilme, ActivationService.uSilmeb, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            DialogResult ask = MessageBox.Show(ActivationService.DeleteCategoriesQuestion, ActivationService.DeleteCategoryCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (ask != DialogResult.Yes) return;
             string[] conditions = new string[SearchResults.SelectedItems.Count];
             for (int i = 0; i < SearchResults.SelectedItems.Count; i++) {
@@ -1145,9 +1144,9 @@ private void SelectCategory(string category)
             object tanimsiz;
             ADOCon.Execute("DELETE FROM Rel Where" + string.Join(" OR ", conditions) + "", out tanimsiz, 0);
             ADOCon.Close();
-            this.LoadCategories(ActivationService.yj5);
+            this.LoadCategories(ActivationService.AllCategoriesFilter);
         } else {
-            MessageBox.Show(ActivationService.uSilmeSec);
+            MessageBox.Show(ActivationService.SelectCategoriesToDeleteText);
         }
 
         
@@ -1161,8 +1160,8 @@ private void SelectCategory(string category)
 	/// </summary>
 	private void OnImportClicked(object sender, EventArgs e) {
         StreamReader reader = null;
-        importDialog.Title = ActivationService.uXml;
-        string filter = ActivationService.uXml2;
+        importDialog.Title = ActivationService.CategoryFileTitle;
+        string filter = ActivationService.TextFileFilter;
         importDialog.Filter = (filter);
         if (importDialog.ShowDialog() == DialogResult.OK) {
             try {
@@ -1206,14 +1205,14 @@ private void SelectCategory(string category)
                 ADOCon.Close();
                 reader.Close();
                 reader.Dispose();
-                MessageBox.Show("Toplam Gonderi Sayısı = " + total + ",\nKac adet eklendigi = " + added + ",\nKac adet format hatalı = " + invalid + ",\nKac adet daha once varmı = " + existing, ActivationService.uView);
-                this.LoadCategories(ActivationService.uView2);
+                MessageBox.Show("Toplam Gonderi Sayısı = " + total + ",\nKac adet eklendigi = " + added + ",\nKac adet format hatalı = " + invalid + ",\nKac adet daha once varmı = " + existing, ActivationService.CategoryImportCaption);
+                this.LoadCategories(ActivationService.AllCategoriesFilter);
             } catch (Exception tt) {
                 MessageBox.Show(tt.Message);
             }
         } else {
             // Cancelling the file dialog shows a message and imports nothing.
-            MessageBox.Show(ActivationService.uSmtpSec, ActivationService.uSmtpSec0);
+            MessageBox.Show(ActivationService.NoFileChosenText, ActivationService.WarningCaption);
         }
 	}
     /// <summary>
@@ -1386,7 +1385,7 @@ private void SelectCategory(string category)
         }
         else
         {
-            MessageBox.Show(ActivationService.uEklenen12, ActivationService.uKontrol);
+            MessageBox.Show(ActivationService.FillSmtpFieldsText, ActivationService.CheckCaption);
         }
 
 	}

@@ -116,7 +116,7 @@ public class SettingsTests
             Assert.Equal(new[] { "Ofis", "localhost", "ali@example.com", "sifre", "587" }, Shown(form));
             Ui.Get<MaskedTextBox>(form, "smtpHostBox").Text = "465";
             Ui.Get<CheckBox>(form, "sslCheckBox").Checked = true;
-            Assert.Equal(new[] { Text("uEklenen9") }, Do(() => Ui.Click(form, "saveAccountButton")));
+            Assert.Equal(new[] { Text("AccountUpdatedText") }, Do(() => Ui.Click(form, "saveAccountButton")));
             Assert.Equal("Ofis|localhost|ali@example.com|sifre|465|1", Row(AccountColumns));
             Assert.Equal(1, Db.Count(Db.Settings, "SELECT COUNT(*) FROM Ayar WHERE KAYIT_GRUBU = 1"));
 
@@ -139,10 +139,10 @@ public class SettingsTests
         using (DatabaseManagerForm form = Open())
         {
             Fill(form, "Ofis", "localhost", "ali@example.com", "sifre", "");
-            Assert.Equal(new[] { Text("uEklenen11") }, Do(() => Ui.Click(form, "saveAccountButton")));
+            Assert.Equal(new[] { Text("FillAccountFieldsText") }, Do(() => Ui.Click(form, "saveAccountButton")));
             form.DomainRadio.Checked = true;
             Fill(form, "Ofis", "localhost", "ali@example.com", "sifre", "25");
-            Assert.Equal(new[] { Text("uEklenen6") }, Do(() => Ui.Click(form, "saveAccountButton")));
+            Assert.Equal(new[] { Text("DomainAddressRequiredText") }, Do(() => Ui.Click(form, "saveAccountButton")));
             Assert.Equal(0, Db.Count(Db.Settings, "SELECT COUNT(*) FROM Ayar WHERE KAYIT_GRUBU = 1"));
             Fill(form, "Ofis", "localhost", "ali@samplehost.example", "sifre", "25");
             Do(() => Ui.Click(form, "saveAccountButton"));
@@ -210,7 +210,7 @@ public class SettingsTests
             Assert.Equal(new[] { "Server does not support secure connections." }, shown);
 
             Fill(form, "Ofis", "", "ali@example.com", "sifre", port.ToString());
-            Assert.Equal(new[] { Text("uEklenen12") }, Do(() => Ui.Click(form, "testMailButton")));
+            Assert.Equal(new[] { Text("FillSmtpFieldsText") }, Do(() => Ui.Click(form, "testMailButton")));
 
             Ui.Click(form, "pictureBox5");
             Assert.Equal(new[] { "Input string was not in a correct format." }, Do(() => Ui.Click(form, "testMailButton")));
@@ -263,7 +263,7 @@ public class SettingsTests
             form.UserList.Items[0].Selected = true;
             Do(() => Ui.Click(form, "deleteDomainButton"), DialogResult.No);
             form.UserList.Items[0].Selected = true;
-            Assert.Equal(new[] { Text("uz10") }, Do(() => Ui.Click(form, "removeDomainButton"), DialogResult.Yes));
+            Assert.Equal(new[] { Text("LastDomainText") }, Do(() => Ui.Click(form, "removeDomainButton"), DialogResult.Yes));
             Assert.Equal(new[] { "1 Bir Pasif" }, Items(form.UserList));
         }
     }
