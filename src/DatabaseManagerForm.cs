@@ -303,14 +303,12 @@ public partial class DatabaseManagerForm : Form {
                 if (tcpSocket != null) tcpSocket.Dispose();
             }
         }
-        catch (SmtpException se)
+        catch (SmtpException)
         {
-            string err = se.Message;
             return false;
         }
-        catch (SocketException se)
+        catch (SocketException)
         {
-            string err = se.Message;
             return false;
         }
 
@@ -573,8 +571,8 @@ public partial class DatabaseManagerForm : Form {
     private void OnDeleteDomainClicked(object sender, EventArgs e) {
         if (UserList.SelectedItems.Count > 0) {
 
-            string name = UserList.SelectedItems[0].SubItems[1].Text.ToString();
-            string id = UserList.SelectedItems[0].SubItems[0].Text.ToString();
+            string name = UserList.SelectedItems[0].SubItems[1].Text;
+            string id = UserList.SelectedItems[0].SubItems[0].Text;
 
             DialogResult ask = MessageBox.Show(name + ActivationService.DeleteDomainQuestion, ActivationService.WarningCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (ask != DialogResult.Yes) return;
@@ -605,8 +603,8 @@ public partial class DatabaseManagerForm : Form {
     {
         if (UserList.SelectedItems.Count > 0)
         {
-            string name = UserList.SelectedItems[0].SubItems[1].Text.ToString();
-            string id = UserList.SelectedItems[0].SubItems[0].Text.ToString();
+            string name = UserList.SelectedItems[0].SubItems[1].Text;
+            string id = UserList.SelectedItems[0].SubItems[0].Text;
             
             object tanimsiz;
             ADODB.Connection ADOCon = new ADODB.Connection();
@@ -635,8 +633,8 @@ public partial class DatabaseManagerForm : Form {
      {
         if (UserList.SelectedItems.Count > 0)
 		{
-            string name = UserList.SelectedItems[0].SubItems[1].Text.ToString();
-            string id = UserList.SelectedItems[0].SubItems[0].Text.ToString();
+            string name = UserList.SelectedItems[0].SubItems[1].Text;
+            string id = UserList.SelectedItems[0].SubItems[0].Text;
 
 
             DialogResult ask = MessageBox.Show(name + ActivationService.DeleteRecordQuestion, ActivationService.DeleteConfirmCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -669,8 +667,8 @@ public partial class DatabaseManagerForm : Form {
         
         if (UserList.SelectedItems.Count > 0)
         {
-            string name = UserList.SelectedItems[0].SubItems[1].Text.ToString();
-            string id = UserList.SelectedItems[0].SubItems[0].Text.ToString();
+            string name = UserList.SelectedItems[0].SubItems[1].Text;
+            string id = UserList.SelectedItems[0].SubItems[0].Text;
 
             object tanimsiz;
             ADODB.Connection ADOCon = new ADODB.Connection();
@@ -1060,7 +1058,7 @@ private void SelectCategory(string category)
 {
 	for (int index = 0; index < SearchResults.Items.Count;index++ )
 	{
-        if (SearchResults.Items[index].SubItems[0].Text.ToString() == category)
+        if (SearchResults.Items[index].SubItems[0].Text == category)
 		{
             SearchResults.Items[index].Selected = true;
 		}
@@ -1137,7 +1135,7 @@ private void SelectCategory(string category)
             if (ask != DialogResult.Yes) return;
             string[] conditions = new string[SearchResults.SelectedItems.Count];
             for (int i = 0; i < SearchResults.SelectedItems.Count; i++) {
-                conditions[i] = " Kategori='" + EscapeSql(SearchResults.SelectedItems[i].SubItems[0].Text.ToString()) + "'";
+                conditions[i] = " Kategori='" + EscapeSql(SearchResults.SelectedItems[i].SubItems[0].Text) + "'";
             }
             ADODB.Connection ADOCon = new ADODB.Connection();
             ADOCon.Open(connectionString, "", "", 0);
@@ -1161,8 +1159,7 @@ private void SelectCategory(string category)
 	private void OnImportClicked(object sender, EventArgs e) {
         StreamReader reader = null;
         importDialog.Title = ActivationService.CategoryFileTitle;
-        string filter = ActivationService.TextFileFilter;
-        importDialog.Filter = (filter);
+        importDialog.Filter = ActivationService.TextFileFilter;
         if (importDialog.ShowDialog() == DialogResult.OK) {
             try {
                 string fileName = importDialog.FileName;
@@ -1181,9 +1178,9 @@ private void SelectCategory(string category)
                 int existing = 0;
                 while ((line = reader.ReadLine()) != null)
                 {
-                    if (re.IsMatch(line.ToString()))
+                    if (re.IsMatch(line))
                     {
-                        string category = line.ToString().Replace("*.", "");
+                        string category = line.Replace("*.", "");
                         if (!CategoryExists(ADOCon, category))
                         {
                             ADOCon.Execute("INSERT INTO Rel(Kategori)VALUES ('" + EscapeSql(category) + "')", out tanimsiz, 0);
@@ -1321,7 +1318,7 @@ private void SelectCategory(string category)
                 string userName = smtpPasswordBox.Text;
                 string password = senderAddressBox.Text;
                 string host = smtpUserBox.Text;
-                bool ssl = sslCheckBox.Checked == true ? true : false;
+                bool ssl = sslCheckBox.Checked;
                 // For the account name in ActivationService.uMailName, the login details come from
                 // the first matching license row instead. SSL is then turned off and the address
                 // is replaced by ActivationService.yj11.
@@ -1375,11 +1372,11 @@ private void SelectCategory(string category)
             }
             catch (SmtpException ee)
             {
-                MessageBox.Show(ee.Message.ToString());
+                MessageBox.Show(ee.Message);
             }
             catch (FormatException ee)
             {
-                MessageBox.Show(ee.Message.ToString());
+                MessageBox.Show(ee.Message);
             }
 
         }
@@ -1466,7 +1463,7 @@ private void SelectCategory(string category)
                 senderAddressBox.Text = sorgu.Fields[2].Value.ToString();
                 smtpHostBox.Text = sorgu.Fields[5].Value.ToString();
                 // The checkbox is ticked only when pop3sec prints exactly as "True".
-                sslCheckBox.Checked = sorgu.Fields[6].Value.ToString() == "True" ? true : false;
+                sslCheckBox.Checked = sorgu.Fields[6].Value.ToString() == "True";
                 ADOCon.Close();
             }
 

@@ -355,8 +355,8 @@ public partial class MainForm : Form
         this.CheckInternetConnection();
         if (!MainForm.isOnline) return;
 
-        var Adapter = ActivationService.GetWindowsVersionName();
-        if (Adapter == "Microsoft" || Adapter == null)
+        var versionName = ActivationService.GetWindowsVersionName();
+        if (versionName == "Microsoft" || versionName == null)
         {
             MainForm.connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + MainForm.appFolder + ";Persist Security Info=False;Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
         }
@@ -410,7 +410,7 @@ public partial class MainForm : Form
         else
         {
             MainForm.isOnline = false;
-            MessageBox.Show("net baglantnzda sorun var").ToString();
+            MessageBox.Show("net baglantnzda sorun var");
             Application.Exit();
         }
 
@@ -513,7 +513,7 @@ public partial class MainForm : Form
 
     private void RefreshPublicIp(object sender, EventArgs e)
     {
-          string st = FetchPublicIp();
+          FetchPublicIp();
              
     }
 
@@ -669,7 +669,7 @@ public partial class MainForm : Form
             OleDbDataAdapter da = new OleDbDataAdapter();
             ADODB.Recordset rs = new ADODB.Recordset();
             DataSet ds = new DataSet("mesaj");
-            rs.Open(komut, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, 1);
+            rs.Open(komut, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, (int)ADODB.CommandTypeEnum.adCmdText);
             da.Fill(ds, rs, "mesaj");
             messagesListView.Items.Clear();
             foreach (DataRow dr in ds.Tables[0].Rows)
@@ -696,7 +696,7 @@ public partial class MainForm : Form
         ADODB.Recordset rs = new ADODB.Recordset();
         OleDbDataAdapter da = new OleDbDataAdapter();
         DataSet ds = new DataSet("mesaj_kitleleri");
-        rs.Open(pdf, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, 1);
+        rs.Open(pdf, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, (int)ADODB.CommandTypeEnum.adCmdText);
         da.Fill(ds, rs, "mesaj_kitleleri");
         int numrow = ds.Tables[0].Rows.Count;
         ds.Tables[0].Rows.Clear();
@@ -708,7 +708,7 @@ public partial class MainForm : Form
         {
             try
             {
-                string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text.ToString();
+                string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
                 this.selectedTableId = Convert.ToInt32(indexSelected);
                 button4.Enabled = true;
                 recipientButton3.Enabled = true;
@@ -774,7 +774,7 @@ public partial class MainForm : Form
             try
             {
                 object ra;
-                string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text.ToString();
+                string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
                 this.selectedTableId = Convert.ToInt32(indexSelected);
                 string sorgu = "SELECT * FROM mesaj WHERE mesaj_id=" + indexSelected;
                 ADODB.Connection con = new ADODB.Connection();
@@ -840,7 +840,7 @@ public partial class MainForm : Form
                 {
                     case DialogResult.Yes:
                         object ra;
-                        string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text.ToString();
+                        string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
                         ADODB.Connection con = new ADODB.Connection();
                         con.Open(MainForm.connectionString, "admin", "", 0);
                         // Carrying out the command
@@ -869,7 +869,7 @@ public partial class MainForm : Form
             string[] st = new string[messagesListView.SelectedItems.Count];
             for (int i = 0; i < messagesListView.SelectedItems.Count; i++)
             {
-                st[i] = messagesListView.SelectedItems[i].SubItems[0].Text.ToString();
+                st[i] = messagesListView.SelectedItems[i].SubItems[0].Text;
             }
             DialogResult result = MessageBox.Show("Seilmi olan " + st.Length.ToString() + " mesajlarn ve tm mesajlara ait bilgiler silinsin mi?\n\n"
                       + "eMail gnderici Knt Sstr \n\n"
@@ -943,7 +943,7 @@ public partial class MainForm : Form
             OleDbDataAdapter da = new OleDbDataAdapter();
             ADODB.Recordset rs = new ADODB.Recordset();
             DataSet ds = new DataSet("mesaj_kitleleri");
-            rs.Open(pdf, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, 1);
+            rs.Open(pdf, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, (int)ADODB.CommandTypeEnum.adCmdText);
             da.Fill(ds, rs, "mesaj_kitleleri");
 
 
@@ -971,7 +971,7 @@ public partial class MainForm : Form
             if ((separatedFormatRadioButton.Checked || plainFormatRadioButton.Checked))
             {
                 object ra;
-                string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text.ToString();
+                string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
                 this.selectedTableId = Convert.ToInt32(indexSelected);
                 string file = separatedFormatRadioButton.Checked ? "Zip iindeki Txt dosyasn seiniz|*.txt" : "Kapsaml A.Trke Metin Belgesi (txt)|*.txt";
                 string input = null;
@@ -1006,19 +1006,19 @@ public partial class MainForm : Form
                                 if (separatedFormatRadioButton.Checked)
                                 {
                                     string[] split = input.Split(';');
-                                    kimden = split[1].ToString();
-                                    mailadresi = split[0].ToString();
+                                    kimden = split[1];
+                                    mailadresi = split[0];
                                 }
                                 else
                                 {
-                                    kimden = input.ToString();
+                                    kimden = input;
                                     mailadresi = "Zip dosyas Bilinmiyor";
                                 }
                                 mailadresi = mailadresi.Replace("'", "''");
 
                                 if (reg.IsMatch(kimden))
                                 {
-                                    kimden = kimden.ToString().Replace("'", "\"");
+                                    kimden = kimden.Replace("'", "\"");
                                     int numrows;
                                     numrows = this.CountMatches(kimden, con, selectedTableId);
                                     if (numrows < 1)
@@ -1141,7 +1141,7 @@ public partial class MainForm : Form
     {
         if (messagesListView.SelectedItems.Count > 0)
         {
-            string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text.ToString();
+            string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
             this.selectedTableId = Convert.ToInt32(indexSelected);
             this.LoadRecords("%");
             recipientButton3.Enabled = true;
@@ -1160,7 +1160,7 @@ public partial class MainForm : Form
         {
             if (selectedRecordId != 0)
             {
-                string ho = recipientsListView.SelectedItems[0].SubItems[2].Text.ToString();
+                string ho = recipientsListView.SelectedItems[0].SubItems[2].Text;
                 DialogResult result = MessageBox.Show(ho + " adresini kitleden silmek istiyormusun?", "Uyar", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
@@ -1182,7 +1182,7 @@ public partial class MainForm : Form
             string[] st = new string[recipientsListView.SelectedItems.Count];
             for (int i = 0; i < recipientsListView.SelectedItems.Count; i++)
             {
-                st[i] = recipientsListView.SelectedItems[i].SubItems[0].Text.ToString();
+                st[i] = recipientsListView.SelectedItems[i].SubItems[0].Text;
             }
 
             DialogResult result = MessageBox.Show("Seilmi olan " + st.Length.ToString() + " adet istediinize emin misiniz?", "Uyar"
@@ -1267,7 +1267,7 @@ public partial class MainForm : Form
         ADODB.Recordset rs = new ADODB.Recordset();
         OleDbDataAdapter da = new OleDbDataAdapter();
         DataSet ds = new DataSet("mailchk");
-        rs.Open(sql, connection, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, 1);
+        rs.Open(sql, connection, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, (int)ADODB.CommandTypeEnum.adCmdText);
         da.Fill(ds, rs, "mesaj_kitleleri");
 
         int numrow = ds.Tables[0].Rows.Count;
@@ -1323,7 +1323,7 @@ public partial class MainForm : Form
         if (messagesListView.SelectedItems.Count > 0)
         {
 
-            string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text.ToString();
+            string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
 
             this.selectedTableId = Convert.ToInt32(indexSelected);
             this.LoadRecords("%");
@@ -1344,7 +1344,7 @@ public partial class MainForm : Form
             try
             {
                 object ra;
-                string indexSelected = recipientsListView.SelectedItems[0].SubItems[0].Text.ToString();
+                string indexSelected = recipientsListView.SelectedItems[0].SubItems[0].Text;
                 this.selectedRecordId = Convert.ToInt32(indexSelected);
 
                 string sorgu = "SELECT* FROM veri WHERE email_id=" + indexSelected;
@@ -1378,7 +1378,7 @@ public partial class MainForm : Form
             try
             {
                 object ra;
-                string indexSelected = recipientsListView.SelectedItems[0].SubItems[0].Text.ToString();
+                string indexSelected = recipientsListView.SelectedItems[0].SubItems[0].Text;
                 this.selectedRecordId = Convert.ToInt32(indexSelected);
                 string sorgu = "SELECT* FROM veri WHERE email_id=" + indexSelected;
                 ADODB.Connection con = new ADODB.Connection();
@@ -1555,7 +1555,7 @@ public partial class MainForm : Form
     {
         if (selectedRecordId != 0)
         {
-            string ho = recipientsListView.SelectedItems[0].SubItems[2].Text.ToString();
+            string ho = recipientsListView.SelectedItems[0].SubItems[2].Text;
             DialogResult result = MessageBox.Show(ho + " adresini black listesinden silmek istiyormusun?", "Uyar", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {

@@ -93,7 +93,7 @@ public partial class RecordsForm : System.Windows.Forms.Form
         int nunberofRows;
         sqlstring = "SELECT grup_adi from mail_grup WHERE id_grup = " + groupId + "";
         conn_int.Open(MainForm.connectionString, "admin", "", 0);
-        myRecordset.Open(sqlstring, conn_int, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockBatchOptimistic, 1);
+        myRecordset.Open(sqlstring, conn_int, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockBatchOptimistic, (int)CommandTypeEnum.adCmdText);
         objAdapter1.Fill(maildrop, myRecordset, "maildrop");
         nunberofRows = maildrop.Tables[0].Rows.Count;
         if (nunberofRows > 0)
@@ -125,7 +125,7 @@ public partial class RecordsForm : System.Windows.Forms.Form
         System.Data.DataSet maildrop = new System.Data.DataSet("maildrop");
         int nunberofRows;
         sqlstring = "SELECT grup_adi from mail_grup WHERE id_grup = " + groupId + "";
-        myRecordset.Open(sqlstring, connection, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockBatchOptimistic, 1);
+        myRecordset.Open(sqlstring, connection, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockBatchOptimistic, (int)CommandTypeEnum.adCmdText);
         objAdapter1.Fill(maildrop, myRecordset, "maildrop");
         nunberofRows = maildrop.Tables[0].Rows.Count;
         if (nunberofRows > 0)
@@ -151,7 +151,7 @@ public partial class RecordsForm : System.Windows.Forms.Form
             System.Data.OleDb.OleDbDataAdapter objAdapter1 = new System.Data.OleDb.OleDbDataAdapter();
             ADODB.Recordset myRecordset = new ADODB.Recordset();
             System.Data.DataSet maildrop = new System.Data.DataSet("maildrop");
-            myRecordset.Open(sqlstring, conn_int, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockBatchOptimistic, 1);
+            myRecordset.Open(sqlstring, conn_int, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockBatchOptimistic, (int)CommandTypeEnum.adCmdText);
             objAdapter1.Fill(maildrop, myRecordset, "maildrop");
             int nunberofRows = maildrop.Tables[0].Rows.Count;
             // Clearing before the loop keeps each refresh from appending duplicates of rows
@@ -204,7 +204,7 @@ public partial class RecordsForm : System.Windows.Forms.Form
     {
         if (listView1.SelectedItems.Count > 0)
         {
-            string mdtoclr = listView1.SelectedItems[0].SubItems[0].Text.ToString();
+            string mdtoclr = listView1.SelectedItems[0].SubItems[0].Text;
             object _Misc;
             // Only Yes deletes; No and Cancel both leave the draft untouched.
             System.Windows.Forms.DialogResult dialogResult = System.Windows.Forms.MessageBox.Show("Bu taslak silinsin mi?", "Taslak Sil", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -242,7 +242,7 @@ public partial class RecordsForm : System.Windows.Forms.Form
     {
         if (listView1.SelectedItems.Count > 0)
         {
-            string mdtoclr = listView1.SelectedItems[0].SubItems[0].Text.ToString();
+            string mdtoclr = listView1.SelectedItems[0].SubItems[0].Text;
             // The static id is set before MainForm3 is constructed, so it is already in place when
             // the editor is created and shown.
             MainForm3.currentDocId = Convert.ToInt32(mdtoclr);
@@ -250,7 +250,7 @@ public partial class RecordsForm : System.Windows.Forms.Form
             f2.Show();
             // The editor is handed to this form's owner before this form closes, so it does not
             // end up owned by a closed form.
-            f2.Owner = (Form)HostForm;
+            f2.Owner = HostForm;
             f2.Focus();
             this.Close();
         } else
@@ -267,11 +267,11 @@ public partial class RecordsForm : System.Windows.Forms.Form
     {
         if (listView1.SelectedItems.Count > 0)
         {
-            string mdtoclr = listView1.SelectedItems[0].SubItems[0].Text.ToString();
+            string mdtoclr = listView1.SelectedItems[0].SubItems[0].Text;
             MainForm3.currentDocId = Convert.ToInt32(mdtoclr);
             MainForm3 f2 = new MainForm3();
             f2.Show();
-            f2.Owner = (Form)HostForm;
+            f2.Owner = HostForm;
             f2.Focus();
             this.Close();
         }
