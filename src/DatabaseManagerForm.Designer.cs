@@ -66,7 +66,7 @@ public partial class DatabaseManagerForm
         this.addDomainButton = new System.Windows.Forms.Button();
         this.insertDomainButton = new System.Windows.Forms.Button();
         this.domainListGroup = new System.Windows.Forms.GroupBox();
-        this.UserList = new System.Windows.Forms.ListView();
+        this.DomainList = new System.Windows.Forms.ListView();
         this.deleteDomainButton = new System.Windows.Forms.Button();
         this.removeDomainButton = new System.Windows.Forms.Button();
         this.setOwnerButton = new System.Windows.Forms.Button();
@@ -80,7 +80,7 @@ public partial class DatabaseManagerForm
         this.searchBox = new System.Windows.Forms.TextBox();
         this.searchButton = new System.Windows.Forms.Button();
         this.categoryListGroup = new System.Windows.Forms.GroupBox();
-        this.SearchResults = new System.Windows.Forms.ListView();
+        this.CategoryList = new System.Windows.Forms.ListView();
         this.categoryCountCaption = new System.Windows.Forms.Label();
         this.categoryCountLabel = new System.Windows.Forms.Label();
         this.deleteCategoryButton = new System.Windows.Forms.Button();
@@ -647,7 +647,7 @@ public partial class DatabaseManagerForm
         // 
         // domainListGroup
         // 
-        this.domainListGroup.Controls.Add(this.UserList);
+        this.domainListGroup.Controls.Add(this.DomainList);
         this.domainListGroup.Controls.Add(this.deleteDomainButton);
         this.domainListGroup.Controls.Add(this.removeDomainButton);
         this.domainListGroup.Controls.Add(this.setOwnerButton);
@@ -658,17 +658,17 @@ public partial class DatabaseManagerForm
         this.domainListGroup.TabIndex = 1;
         this.domainListGroup.Text = "Domainler";
         // 
-        // UserList
+        // DomainList
         // 
-        this.UserList.Location = new System.Drawing.Point(10, 20);
-        this.UserList.Name = "UserList";
-        this.UserList.Size = new System.Drawing.Size(620, 320);
-        this.UserList.TabIndex = 0;
-        this.UserList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.idColumn, this.nameColumn, this.statusColumn });
-        this.UserList.FullRowSelect = true;
-        this.UserList.HideSelection = false;
-        this.UserList.MultiSelect = false;
-        this.UserList.View = System.Windows.Forms.View.Details;
+        this.DomainList.Location = new System.Drawing.Point(10, 20);
+        this.DomainList.Name = "DomainList";
+        this.DomainList.Size = new System.Drawing.Size(620, 320);
+        this.DomainList.TabIndex = 0;
+        this.DomainList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.idColumn, this.nameColumn, this.statusColumn });
+        this.DomainList.FullRowSelect = true;
+        this.DomainList.HideSelection = false;
+        this.DomainList.MultiSelect = false;
+        this.DomainList.View = System.Windows.Forms.View.Details;
         // 
         // deleteDomainButton
         // 
@@ -778,7 +778,7 @@ public partial class DatabaseManagerForm
         // 
         // categoryListGroup
         // 
-        this.categoryListGroup.Controls.Add(this.SearchResults);
+        this.categoryListGroup.Controls.Add(this.CategoryList);
         this.categoryListGroup.Controls.Add(this.categoryCountCaption);
         this.categoryListGroup.Controls.Add(this.categoryCountLabel);
         this.categoryListGroup.Controls.Add(this.deleteCategoryButton);
@@ -788,17 +788,17 @@ public partial class DatabaseManagerForm
         this.categoryListGroup.TabIndex = 2;
         this.categoryListGroup.Text = "Kategoriler";
         // 
-        // SearchResults
+        // CategoryList
         // 
-        this.SearchResults.Location = new System.Drawing.Point(10, 20);
-        this.SearchResults.Name = "SearchResults";
-        this.SearchResults.Size = new System.Drawing.Size(350, 320);
-        this.SearchResults.TabIndex = 0;
-        this.SearchResults.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.categoryColumn });
-        this.SearchResults.FullRowSelect = true;
-        this.SearchResults.HideSelection = false;
-        this.SearchResults.MultiSelect = true;
-        this.SearchResults.View = System.Windows.Forms.View.Details;
+        this.CategoryList.Location = new System.Drawing.Point(10, 20);
+        this.CategoryList.Name = "CategoryList";
+        this.CategoryList.Size = new System.Drawing.Size(350, 320);
+        this.CategoryList.TabIndex = 0;
+        this.CategoryList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.categoryColumn });
+        this.CategoryList.FullRowSelect = true;
+        this.CategoryList.HideSelection = false;
+        this.CategoryList.MultiSelect = true;
+        this.CategoryList.View = System.Windows.Forms.View.Details;
         // 
         // categoryCountCaption
         // 

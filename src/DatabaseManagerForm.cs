@@ -30,17 +30,17 @@ public partial class DatabaseManagerForm : Form {
     /// Set by the domain list actions to the ID they acted on, and reset to zero after a domain row
     /// is deleted.
     /// </summary>
-    public int SelectedUserId = 0;
+    public int SelectedDomainId = 0;
     /// <summary>
     /// Holds the account ID chosen in OnAccountSelected.
     /// </summary>
-    public int SelectedSourceId = 0;
+    public int SelectedAccountId = 0;
     /// <summary>
     /// Zero means the account group adds a new row on save. OnAccountEditSelected stores the chosen
     /// row's ID here so that OnSaveAccountClicked updates that row instead, and a successful update
     /// sets it back to zero.
     /// </summary>
-    public int editingUserId = 0;
+    public int editingAccountId = 0;
     private System.ComponentModel.IContainer components = null;
 
     public DatabaseManagerForm()
@@ -90,7 +90,7 @@ public partial class DatabaseManagerForm : Form {
     private Label domainAddressLabel;
     private GroupBox domainListGroup;
     private Button deleteDomainButton;
-    public ListView UserList;
+    public ListView DomainList;
     private ColumnHeader idColumn;
     private ColumnHeader nameColumn;
     private ColumnHeader statusColumn;
@@ -108,7 +108,7 @@ public partial class DatabaseManagerForm : Form {
     private Label categoryLabel;
     private GroupBox categoryListGroup;
     private Button deleteCategoryButton;
-    public ListView SearchResults;
+    public ListView CategoryList;
     private ColumnHeader categoryColumn;
     private GroupBox searchGroup;
     private Label searchLabel;
@@ -452,7 +452,7 @@ public partial class DatabaseManagerForm : Form {
             ADOCon.Open(connectionString, "", "", 0);
             ADOCon.Execute("UPDATE config SET owner = 0", out tanimsiz, 0);
             ADOCon.Execute("UPDATE config SET owner = 1 WHERE ID =" + id, out tanimsiz, 0);
-            SelectedSourceId = Convert.ToInt32(id);
+            SelectedAccountId = Convert.ToInt32(id);
             ADOCon.Close();
             LoadAccounts();
             LoadMemberName();
@@ -517,7 +517,7 @@ public partial class DatabaseManagerForm : Form {
 		DataSet ds = new DataSet("Adb");
 		sorgu.Open(query, ADOCon, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockBatchOptimistic, (int)CommandTypeEnum.adCmdText);
 		da.Fill(ds, sorgu, "Yedek");
-        UserList.Items.Clear(); 
+        DomainList.Items.Clear(); 
 		foreach (DataRow rows in ds.Tables[0].Rows)
 		{
 			string status = rows[2].ToString()=="True"?ActivationService.ActiveText:ActivationService.PassiveText;
@@ -525,7 +525,7 @@ public partial class DatabaseManagerForm : Form {
 			li.Text = rows[0].ToString();
 			li.SubItems.Add(rows[1].ToString());
 			li.SubItems.Add(status);
-			UserList.Items.Add(li);
+			DomainList.Items.Add(li);
 		}
 
 		ADOCon.Close();
@@ -565,14 +565,14 @@ public partial class DatabaseManagerForm : Form {
 	}
     /// <summary>
     /// Deletes the selected domain row after a Yes answer; No and Cancel both abort. It then reruns
-    /// EnsureDefaultCategory on the same connection, reloads the list and resets SelectedUserId.
+    /// EnsureDefaultCategory on the same connection, reloads the list and resets SelectedDomainId.
     /// When several items are selected, only the first one is removed.
     /// </summary>
     private void OnDeleteDomainClicked(object sender, EventArgs e) {
-        if (UserList.SelectedItems.Count > 0) {
+        if (DomainList.SelectedItems.Count > 0) {
 
-            string name = UserList.SelectedItems[0].SubItems[1].Text;
-            string id = UserList.SelectedItems[0].SubItems[0].Text;
+            string name = DomainList.SelectedItems[0].SubItems[1].Text;
+            string id = DomainList.SelectedItems[0].SubItems[0].Text;
 
             DialogResult ask = MessageBox.Show(name + ActivationService.DeleteDomainQuestion, ActivationService.WarningCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (ask != DialogResult.Yes) return;
@@ -586,7 +586,7 @@ public partial class DatabaseManagerForm : Form {
             this.EnsureDefaultCategory(ADOCon,tanimsiz);
             ADOCon.Close();
             LoadDomains();
-            SelectedUserId = 0;
+            SelectedDomainId = 0;
         }
         else
         {
@@ -597,14 +597,14 @@ public partial class DatabaseManagerForm : Form {
 	}
 	/// <summary>
 	/// Marks the selected domain as the single owner in the config table. Unlike OnAccountSelected,
-	/// the form stays open and SelectedUserId keeps the chosen ID.
+	/// the form stays open and SelectedDomainId keeps the chosen ID.
 	/// </summary>
 	private void OnSetOwnerClicked(object sender, EventArgs e)
     {
-        if (UserList.SelectedItems.Count > 0)
+        if (DomainList.SelectedItems.Count > 0)
         {
-            string name = UserList.SelectedItems[0].SubItems[1].Text;
-            string id = UserList.SelectedItems[0].SubItems[0].Text;
+            string name = DomainList.SelectedItems[0].SubItems[1].Text;
+            string id = DomainList.SelectedItems[0].SubItems[0].Text;
             
             object tanimsiz;
             ADODB.Connection ADOCon = new ADODB.Connection();
@@ -615,7 +615,7 @@ public partial class DatabaseManagerForm : Form {
             ADOCon.Execute("UPDATE config SET owner = 1 WHERE ID =" + id, out tanimsiz, 0);
             ADOCon.Close();
             LoadDomains();
-            SelectedUserId = Convert.ToInt32(id);
+            SelectedDomainId = Convert.ToInt32(id);
         }
         else
         {
@@ -629,12 +629,12 @@ public partial class DatabaseManagerForm : Form {
 	/// handler never removes the last listed domain.
 	/// </summary>
 	private void OnRemoveDomainClicked(object sender, EventArgs e){
-         if(UserList.Items.Count>1)
+         if(DomainList.Items.Count>1)
      {
-        if (UserList.SelectedItems.Count > 0)
+        if (DomainList.SelectedItems.Count > 0)
 		{
-            string name = UserList.SelectedItems[0].SubItems[1].Text;
-            string id = UserList.SelectedItems[0].SubItems[0].Text;
+            string name = DomainList.SelectedItems[0].SubItems[1].Text;
+            string id = DomainList.SelectedItems[0].SubItems[0].Text;
 
 
             DialogResult ask = MessageBox.Show(name + ActivationService.DeleteRecordQuestion, ActivationService.DeleteConfirmCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -646,7 +646,7 @@ public partial class DatabaseManagerForm : Form {
             this.EnsureDefaultCategory(ADOCon,tanimsiz);
             ADOCon.Close();
             LoadDomains();
-            SelectedUserId = 0;
+            SelectedDomainId = 0;
         }
         else
         {
@@ -660,15 +660,15 @@ public partial class DatabaseManagerForm : Form {
    }
 	}
 	/// <summary>
-	/// Makes the selected domain the only active one and keeps its ID in SelectedUserId.
+	/// Makes the selected domain the only active one and keeps its ID in SelectedDomainId.
 	/// </summary>
 	private void OnActivateDomainClicked(object sender, EventArgs e)
     {
         
-        if (UserList.SelectedItems.Count > 0)
+        if (DomainList.SelectedItems.Count > 0)
         {
-            string name = UserList.SelectedItems[0].SubItems[1].Text;
-            string id = UserList.SelectedItems[0].SubItems[0].Text;
+            string name = DomainList.SelectedItems[0].SubItems[1].Text;
+            string id = DomainList.SelectedItems[0].SubItems[0].Text;
 
             object tanimsiz;
             ADODB.Connection ADOCon = new ADODB.Connection();
@@ -679,7 +679,7 @@ public partial class DatabaseManagerForm : Form {
             ADOCon.Execute("UPDATE Ayar SET Aktifstatu = 1 WHERE ID =" + id, out tanimsiz, 0);
             ADOCon.Close();
             LoadDomains();
-            SelectedUserId = Convert.ToInt32(id);
+            SelectedDomainId = Convert.ToInt32(id);
         }
         else
         {
@@ -722,7 +722,7 @@ public partial class DatabaseManagerForm : Form {
 	}
 	/// <summary>
 	/// Deletes the selected account row after confirmation, then fills the account boxes with
-	/// values from ActivationService instead of clearing them, and leaves edit mode (editingUserId
+	/// values from ActivationService instead of clearing them, and leaves edit mode (editingAccountId
 	/// back to zero) so that the next save inserts. The test button is enabled before the question,
 	/// so it stays enabled even when the answer is No.
 	/// </summary>
@@ -739,7 +739,7 @@ public partial class DatabaseManagerForm : Form {
             ADODB.Connection ADOCon = new ADODB.Connection();
             ADOCon.Open(connectionString, "", "", 0);
             ADOCon.Execute(query, out tanimsiz, 0);
-            editingUserId = 0;
+            editingAccountId = 0;
             accountNameBox.Text = ActivationService.AccountNameText;
             smtpUserBox.Text = ActivationService.SmtpServerText;
             smtpPasswordBox.Text = ActivationService.MyAddressText; 
@@ -771,7 +771,7 @@ public partial class DatabaseManagerForm : Form {
 
 	}
 	/// <summary>
-	/// Saves the account form. When editingUserId is zero it inserts a new Ayar row once all five
+	/// Saves the account form. When editingAccountId is zero it inserts a new Ayar row once all five
 	/// boxes are filled; otherwise it updates the row with that ID. Any exception on either path,
 	/// including database and date-conversion errors, is shown as a message box with its text.
 	/// </summary>
@@ -780,7 +780,7 @@ public partial class DatabaseManagerForm : Form {
         try
         {
 
-        if (editingUserId == 0)
+        if (editingAccountId == 0)
         {
             if (accountNameBox.Text != "" && smtpUserBox.Text != "" && smtpPasswordBox.Text != "" && senderAddressBox.Text != "" && smtpHostBox.Text != "" )
             {
@@ -861,7 +861,7 @@ public partial class DatabaseManagerForm : Form {
         }
         else
         {
-            // Update path: the target row comes from editingUserId, which was set when an account
+            // Update path: the target row comes from editingAccountId, which was set when an account
             // was picked for editing.
             int sslFlag = 0;
             if (sslCheckBox.Checked == true) sslFlag = 1;
@@ -900,14 +900,14 @@ public partial class DatabaseManagerForm : Form {
             ADODB.Connection ADOCon = new ADODB.Connection();
             ADOCon.Open(connectionString, "", "", 0);
             // Writes the boxes into the columns the insert uses (Konusu, iisAddr, smtpUserID,
-            // smtpPass, port) and pop3sec from the SSL box, in the row editingUserId points at.
-            ADOCon.Execute("UPDATE Ayar Set Konusu='" + EscapeSql(accountNameBox.Text) + "',iisAddr ='" + EscapeSql(smtpUserBox.Text) + "',smtpUserID ='" + EscapeSql(smtpPasswordBox.Text) + "',smtpPass ='" + EscapeSql(senderAddressBox.Text) + "',port ='" + EscapeSql(smtpHostBox.Text) + "',pop3sec =" + sslFlag + " WHERE ID =" + editingUserId, out tanimsiz, 0);
+            // smtpPass, port) and pop3sec from the SSL box, in the row editingAccountId points at.
+            ADOCon.Execute("UPDATE Ayar Set Konusu='" + EscapeSql(accountNameBox.Text) + "',iisAddr ='" + EscapeSql(smtpUserBox.Text) + "',smtpUserID ='" + EscapeSql(smtpPasswordBox.Text) + "',smtpPass ='" + EscapeSql(senderAddressBox.Text) + "',port ='" + EscapeSql(smtpHostBox.Text) + "',pop3sec =" + sslFlag + " WHERE ID =" + editingAccountId, out tanimsiz, 0);
             // Puts the button and group captions back to their add-mode texts; together with
-            // editingUserId being reset below, the next save inserts again.
+            // editingAccountId being reset below, the next save inserts again.
             saveAccountButton.Text = ActivationService.AddButtonText;
             accountGroup.Text = ActivationService.AddAccountCaption;
             ADOCon.Close();
-            editingUserId = 0;
+            editingAccountId = 0;
             LoadAccounts();
             MessageBox.Show(ActivationService.AccountUpdatedText, ActivationService.InfoCaption);
             accountNameBox.Enabled = true;
@@ -1056,11 +1056,11 @@ public partial class DatabaseManagerForm : Form {
 /// </summary>
 private void SelectCategory(string category)
 {
-	for (int index = 0; index < SearchResults.Items.Count;index++ )
+	for (int index = 0; index < CategoryList.Items.Count;index++ )
 	{
-        if (SearchResults.Items[index].SubItems[0].Text == category)
+        if (CategoryList.Items[index].SubItems[0].Text == category)
 		{
-            SearchResults.Items[index].Selected = true;
+            CategoryList.Items[index].Selected = true;
 		}
 		
 	}
@@ -1101,11 +1101,11 @@ private void SelectCategory(string category)
             DataSet ds = new DataSet("Adb");
             sorgu.Open(query, ADOCon, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockBatchOptimistic, (int)CommandTypeEnum.adCmdText);
             da.Fill(ds, sorgu, "Yedek");
-            SearchResults.Items.Clear();
+            CategoryList.Items.Clear();
             foreach (DataRow ROW in ds.Tables[0].Rows) {
                 ListViewItem item1 = new ListViewItem();
                 item1.Text = ROW[0].ToString();
-                SearchResults.Items.Add(item1);
+                CategoryList.Items.Add(item1);
             }
             categoryCountLabel.Text = CountCategories(ADOCon);
             ADOCon.Close();
@@ -1130,12 +1130,12 @@ private void SelectCategory(string category)
     /// selected items a and b give DELETE FROM Rel Where Kategori='a' OR  Kategori='b'.
     /// </summary>
     private void OnDeleteCategoriesClicked(object sender, EventArgs e) {
-        if (SearchResults.SelectedItems.Count > 0) {
+        if (CategoryList.SelectedItems.Count > 0) {
             DialogResult ask = MessageBox.Show(ActivationService.DeleteCategoriesQuestion, ActivationService.DeleteCategoryCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (ask != DialogResult.Yes) return;
-            string[] conditions = new string[SearchResults.SelectedItems.Count];
-            for (int i = 0; i < SearchResults.SelectedItems.Count; i++) {
-                conditions[i] = " Kategori='" + EscapeSql(SearchResults.SelectedItems[i].SubItems[0].Text) + "'";
+            string[] conditions = new string[CategoryList.SelectedItems.Count];
+            for (int i = 0; i < CategoryList.SelectedItems.Count; i++) {
+                conditions[i] = " Kategori='" + EscapeSql(CategoryList.SelectedItems[i].SubItems[0].Text) + "'";
             }
             ADODB.Connection ADOCon = new ADODB.Connection();
             ADOCon.Open(connectionString, "", "", 0);
@@ -1166,7 +1166,7 @@ private void SelectCategory(string category)
                 string line = null;
                 string[] lines = System.IO.File.ReadAllLines(fileName);
                 reader = new System.IO.StreamReader(fileName);
-                SearchResults.Items.Clear();
+                CategoryList.Items.Clear();
                 object tanimsiz;
                 ADODB.Connection ADOCon = new ADODB.Connection();
                 ADOCon.Open(connectionString, "", "", 0);
@@ -1425,7 +1425,7 @@ private void SelectCategory(string category)
 
 
     /// <summary>
-    /// Loads the chosen account into the form for editing and stores its ID in editingUserId, so
+    /// Loads the chosen account into the form for editing and stores its ID in editingAccountId, so
     /// the next save updates it. The boxes get the columns the insert wrote them to: Konusu, iisAddr,
     /// smtpUserID, smtpPass and port, and the SSL checkbox pop3sec. When Konusu equals
     /// ActivationService.uMailName, the name box is locked and the host, user and SSL controls are
@@ -1440,7 +1440,7 @@ private void SelectCategory(string category)
                 testMailButton.Enabled = true;
                 saveAccountButton.Text = "Kaydet";
                 string id = ((DisplayItem)accountCombo.SelectedItem).key;
-                editingUserId = Convert.ToInt32(((DisplayItem)accountCombo.SelectedItem).key);
+                editingAccountId = Convert.ToInt32(((DisplayItem)accountCombo.SelectedItem).key);
                 string query = "Select konusu,smtpuserid,smtppass,iisAddr,gonderenAdres,port,pop3sec From Ayar Where ID =" + id;
                 ADODB.Connection ADOCon = new ADODB.Connection();
                 ADOCon.Open(connectionString, "", "", 0);

@@ -430,7 +430,7 @@ public partial class MainForm
         this.importPictureBox1.Size = new System.Drawing.Size(16, 16);
         this.importPictureBox1.TabIndex = 4;
         this.importPictureBox1.TabStop = false;
-        this.toolTip.SetToolTip(this.importPictureBox1, "Ayrılmış: her satır adres;ad. Düz liste: her satır bir email adresi.");
+        this.toolTip.SetToolTip(this.importPictureBox1, "Ayrılmış: her satır ad;adres. Düz liste: her satır bir email adresi.");
         // 
         // importLabel2
         // 

@@ -18,7 +18,7 @@ public partial class MainForm : Form
     public static string appFolder = Directory.GetParent(Application.ExecutablePath).ToString() + @"/mdb_email_go.ofd";
     public static string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + MainForm.appFolder + ";Persist Security Info=False;Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
     public static string cachedAddress = string.Empty;
-    public int selectedTableId = 0;
+    public int selectedMessageId = 0;
     public string fallbackText = "mail";
 
     public int selectedRecordId = 0;
@@ -690,13 +690,13 @@ public partial class MainForm : Form
 
     }
 
-    public static string CountRecords(string col, ADODB.Connection con)
+    public static string CountRecords(string messageId, ADODB.Connection con)
     {
-        string pdf = "SELECT * FROM mesaj_kitleleri WHERE mesaj_id=" + col;
+        string query = "SELECT * FROM mesaj_kitleleri WHERE mesaj_id=" + messageId;
         ADODB.Recordset rs = new ADODB.Recordset();
         OleDbDataAdapter da = new OleDbDataAdapter();
         DataSet ds = new DataSet("mesaj_kitleleri");
-        rs.Open(pdf, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, (int)ADODB.CommandTypeEnum.adCmdText);
+        rs.Open(query, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, (int)ADODB.CommandTypeEnum.adCmdText);
         da.Fill(ds, rs, "mesaj_kitleleri");
         int numrow = ds.Tables[0].Rows.Count;
         ds.Tables[0].Rows.Clear();
@@ -709,7 +709,7 @@ public partial class MainForm : Form
             try
             {
                 string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
-                this.selectedTableId = Convert.ToInt32(indexSelected);
+                this.selectedMessageId = Convert.ToInt32(indexSelected);
                 button4.Enabled = true;
                 recipientButton3.Enabled = true;
                 recipientButton1.Enabled = true;
@@ -775,7 +775,7 @@ public partial class MainForm : Form
             {
                 object ra;
                 string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
-                this.selectedTableId = Convert.ToInt32(indexSelected);
+                this.selectedMessageId = Convert.ToInt32(indexSelected);
                 string sorgu = "SELECT * FROM mesaj WHERE mesaj_id=" + indexSelected;
                 ADODB.Connection con = new ADODB.Connection();
                 con.Open(MainForm.connectionString, "admin", "", 0);
@@ -801,7 +801,7 @@ public partial class MainForm : Form
     {
         if (renameTextBox.Text != String.Empty)
         {
-            string komut = "UPDATE mesaj SET mesaj_adi='" + renameTextBox.Text.Replace("'", "''") + "' WHERE mesaj_id = " + selectedTableId;
+            string komut = "UPDATE mesaj SET mesaj_adi='" + renameTextBox.Text.Replace("'", "''") + "' WHERE mesaj_id = " + selectedMessageId;
 
             try
             {
@@ -918,7 +918,7 @@ public partial class MainForm : Form
         importStatusLabel.Text = "Durum...";
     }
 
-    public void LoadRecords(string indt)
+    public void LoadRecords(string searchText)
     {
         try
         {
@@ -927,23 +927,23 @@ public partial class MainForm : Form
             ADODB.Connection con = new ADODB.Connection();
             con.Open(MainForm.connectionString, "admin", "", 0);
 
-            string sorgu;
-            if (indt == null)
+            string condition;
+            if (searchText == null)
             {
-                sorgu = "";
+                condition = "";
             }
             else
             {
-                string filter = indt.Replace("'", "''");
-                sorgu = " AND (email_adres LIKE '%" + filter + "%' OR kimden LIKE '%" + filter + "%')";
+                string filter = searchText.Replace("'", "''");
+                condition = " AND (email_adres LIKE '%" + filter + "%' OR kimden LIKE '%" + filter + "%')";
             }
 
-            string pdf = "SELECT * FROM veri WHERE mesaj_id=" + this.selectedTableId + sorgu + ";";
+            string query = "SELECT * FROM veri WHERE mesaj_id=" + this.selectedMessageId + condition + ";";
 
             OleDbDataAdapter da = new OleDbDataAdapter();
             ADODB.Recordset rs = new ADODB.Recordset();
             DataSet ds = new DataSet("mesaj_kitleleri");
-            rs.Open(pdf, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, (int)ADODB.CommandTypeEnum.adCmdText);
+            rs.Open(query, con, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, (int)ADODB.CommandTypeEnum.adCmdText);
             da.Fill(ds, rs, "mesaj_kitleleri");
 
 
@@ -972,11 +972,11 @@ public partial class MainForm : Form
             {
                 object ra;
                 string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
-                this.selectedTableId = Convert.ToInt32(indexSelected);
-                string file = separatedFormatRadioButton.Checked ? "Zip iindeki Txt dosyasn seiniz|*.txt" : "Kapsaml A.Trke Metin Belgesi (txt)|*.txt";
+                this.selectedMessageId = Convert.ToInt32(indexSelected);
+                string filter = separatedFormatRadioButton.Checked ? "Zip iindeki Txt dosyasn seiniz|*.txt" : "Kapsaml A.Trke Metin Belgesi (txt)|*.txt";
                 string input = null;
                 fileDialog.Title = "Zatecenzi Gnderici - Kitle Ykleyici";
-                fileDialog.Filter = file;
+                fileDialog.Filter = filter;
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
                     try
@@ -992,12 +992,12 @@ public partial class MainForm : Form
                         con.Open(MainForm.connectionString, "admin", "", 0);
                         string pattern = "^\\w+[\\+\\._\\w-]*@([\\w-]+\\.)*\\w+[\\w-]*\\.([a-z]{2,4}|\\d+)$";
                         Regex reg = new Regex(pattern);
-                        int olineat = 0;
-                        int size = 0;
-                        int fglm = 0;
-                        int tflm = 0;
-                        string kimden = string.Empty;
-                        string mailadresi = string.Empty;
+                        int total = 0;
+                        int added = 0;
+                        int invalid = 0;
+                        int existing = 0;
+                        string address = string.Empty;
+                        string name = string.Empty;
 
                         while ((input = str.ReadLine()) != null)
                         {
@@ -1006,53 +1006,53 @@ public partial class MainForm : Form
                                 if (separatedFormatRadioButton.Checked)
                                 {
                                     string[] split = input.Split(';');
-                                    kimden = split[1];
-                                    mailadresi = split[0];
+                                    address = split[1];
+                                    name = split[0];
                                 }
                                 else
                                 {
-                                    kimden = input;
-                                    mailadresi = "Zip dosyas Bilinmiyor";
+                                    address = input;
+                                    name = "Zip dosyas Bilinmiyor";
                                 }
-                                mailadresi = mailadresi.Replace("'", "''");
+                                name = name.Replace("'", "''");
 
-                                if (reg.IsMatch(kimden))
+                                if (reg.IsMatch(address))
                                 {
-                                    kimden = kimden.Replace("'", "\"");
+                                    address = address.Replace("'", "\"");
                                     int numrows;
-                                    numrows = this.CountMatches(kimden, con, selectedTableId);
+                                    numrows = this.CountMatches(address, con, selectedMessageId);
                                     if (numrows < 1)
                                     {
                                         if (!allProvidersCheckBox.Checked)
                                         {
                                             if (gmailCheckBox.Checked)
                                             {
-                                                if (kimden.IndexOf("@gmail.") != -1)
+                                                if (address.IndexOf("@gmail.") != -1)
                                                 {
-                                                    if ((kimden.IndexOf("@gmail.com") == -1) && (kimden.IndexOf("@gmail.com.tr") == -1) && (kimden.IndexOf("@gmail.com.in") == -1))
+                                                    if ((address.IndexOf("@gmail.com") == -1) && (address.IndexOf("@gmail.com.tr") == -1) && (address.IndexOf("@gmail.com.in") == -1))
                                                     {
-                                                        con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + mailadresi + "','" + kimden + "'," + indexSelected + ")", out ra, 0);
-                                                        size = size + 1;
-                                                        importStatusLabel.Text = size.ToString() + "/" + s.Length.ToString();
+                                                        con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + name + "','" + address + "'," + indexSelected + ")", out ra, 0);
+                                                        added = added + 1;
+                                                        importStatusLabel.Text = added.ToString() + "/" + s.Length.ToString();
                                                     }
                                                 }
                                             }
                                             if (yandexCheckBox.Checked)
                                             {
-                                                if ((kimden.IndexOf("@yandex.") != -1) || (kimden.IndexOf("@yandex.com") != -1) || (kimden.IndexOf("@yandex.ru") != -1))
+                                                if ((address.IndexOf("@yandex.") != -1) || (address.IndexOf("@yandex.com") != -1) || (address.IndexOf("@yandex.ru") != -1))
                                                 {
-                                                    con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + mailadresi + "','" + kimden + "'," + indexSelected + ")", out ra, 0);
-                                                    size = size + 1;
-                                                    importStatusLabel.Text = size.ToString() + "/" + s.Length.ToString();
+                                                    con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + name + "','" + address + "'," + indexSelected + ")", out ra, 0);
+                                                    added = added + 1;
+                                                    importStatusLabel.Text = added.ToString() + "/" + s.Length.ToString();
                                                 }
                                             }
                                             if (hotmailCheckBox.Checked)
                                             {
-                                                if (kimden.IndexOf("@hotmail.") != -1)
+                                                if (address.IndexOf("@hotmail.") != -1)
                                                 {
-                                                    con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + mailadresi + "','" + kimden + "'," + indexSelected + ")", out ra, 0);
-                                                    size = size + 1;
-                                                    importStatusLabel.Text = size.ToString() + "/" + s.Length.ToString();
+                                                    con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + name + "','" + address + "'," + indexSelected + ")", out ra, 0);
+                                                    added = added + 1;
+                                                    importStatusLabel.Text = added.ToString() + "/" + s.Length.ToString();
 
                                                 }
 
@@ -1060,11 +1060,11 @@ public partial class MainForm : Form
 
                                             if (extraProviderCheckBox.Checked)
                                             {
-                                                if (kimden.IndexOf("@iki.") != -1)
+                                                if (address.IndexOf("@iki.") != -1)
                                                 {
-                                                    con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + mailadresi + "','" + kimden + "'," + indexSelected + ")", out ra, 0);
-                                                    size = size + 1;
-                                                    importStatusLabel.Text = size.ToString() + "/" + s.Length.ToString();
+                                                    con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + name + "','" + address + "'," + indexSelected + ")", out ra, 0);
+                                                    added = added + 1;
+                                                    importStatusLabel.Text = added.ToString() + "/" + s.Length.ToString();
 
                                                 }
 
@@ -1072,11 +1072,11 @@ public partial class MainForm : Form
 
                                             if (otherProvidersCheckBox.Checked)
                                             {
-                                                if ((kimden.IndexOf("@yahoo.") != -1) || (kimden.IndexOf("@ymail.") != -1) || (kimden.IndexOf("@mynet.") != -1) || (kimden.IndexOf("@gmx.") != -1) || (kimden.IndexOf("@rocketmail.com") != -1) || (kimden.IndexOf("@excite.") != -1) || (kimden.IndexOf("@superonline.com") != -1))
+                                                if ((address.IndexOf("@yahoo.") != -1) || (address.IndexOf("@ymail.") != -1) || (address.IndexOf("@mynet.") != -1) || (address.IndexOf("@gmx.") != -1) || (address.IndexOf("@rocketmail.com") != -1) || (address.IndexOf("@excite.") != -1) || (address.IndexOf("@superonline.com") != -1))
                                                 {
-                                                    con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + mailadresi + "','" + kimden + "'," + indexSelected + ")", out ra, 0);
-                                                    size = size + 1;
-                                                    importStatusLabel.Text = size.ToString() + "/" + s.Length.ToString();
+                                                    con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + name + "','" + address + "'," + indexSelected + ")", out ra, 0);
+                                                    added = added + 1;
+                                                    importStatusLabel.Text = added.ToString() + "/" + s.Length.ToString();
 
                                                 }
 
@@ -1084,26 +1084,26 @@ public partial class MainForm : Form
                                         }
                                         else
                                         {
-                                            con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + mailadresi + "','" + kimden + "'," + indexSelected + ")", out ra, 0);
-                                            size = size + 1;
-                                            importStatusLabel.Text = size.ToString() + "/" + s.Length.ToString();
+                                            con.Execute("INSERT INTO veri (kimden,email_adres,mesaj_id) VALUES ('" + name + "','" + address + "'," + indexSelected + ")", out ra, 0);
+                                            added = added + 1;
+                                            importStatusLabel.Text = added.ToString() + "/" + s.Length.ToString();
                                         }
                                     }
                                     else
                                     {
-                                        tflm++;
+                                        existing++;
                                     }
                                 }
                                 else
                                 {
-                                    fglm++;
+                                    invalid++;
                                 }
 
                                 Application.DoEvents();
                                 if (importProgressBar.Value < importProgressBar.Maximum)
                                     importProgressBar.Value += 1;
 
-                                olineat++;
+                                total++;
                                 if (cancelRequested) break;
                             }
                         }
@@ -1118,7 +1118,7 @@ public partial class MainForm : Form
                         importProgressBar.Value = 0;
                         importProgressBar.Visible = false;
                         importStatusLabel.Text = "Durum...";
-                        MessageBox.Show("Toplam " + olineat + "\n" + size + " Adet Baaryla Eklenmitir.\n" + fglm + " Adet filtre kontrolunden geemedi. \n" + tflm + " Adet Tekrardan dolay eklenemedi. ", "i");
+                        MessageBox.Show("Toplam " + total + "\n" + added + " Adet Baaryla Eklenmitir.\n" + invalid + " Adet filtre kontrolunden geemedi. \n" + existing + " Adet Tekrardan dolay eklenemedi. ", "i");
                         this.LoadRecordList();
                     }
                     catch (Exception ex)
@@ -1142,7 +1142,7 @@ public partial class MainForm : Form
         if (messagesListView.SelectedItems.Count > 0)
         {
             string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
-            this.selectedTableId = Convert.ToInt32(indexSelected);
+            this.selectedMessageId = Convert.ToInt32(indexSelected);
             this.LoadRecords("%");
             recipientButton3.Enabled = true;
             recipientButton1.Enabled = true;
@@ -1259,7 +1259,7 @@ public partial class MainForm : Form
     }
     private void OpenAddRecipientPanel_Click(object sender, EventArgs e)
     {
-        if (selectedTableId != 0) addRecipientPanel.Visible = true; else MessageBox.Show("Hi bir mesaj seimediniz nce bir mesaj seiniz lteml.", "Uyar");
+        if (selectedMessageId != 0) addRecipientPanel.Visible = true; else MessageBox.Show("Hi bir mesaj seimediniz nce bir mesaj seiniz lteml.", "Uyar");
     }
     public int CountMatches(string input, ADODB.Connection connection, int messageId)
     {
@@ -1287,11 +1287,11 @@ public partial class MainForm : Form
                     ADODB.Connection con = new ADODB.Connection();
                     con.Open(MainForm.connectionString, "admin", "", 0);
                     int numrow;
-                    numrow = this.CountMatches(addAddressTextBox.Text, con, selectedTableId);
+                    numrow = this.CountMatches(addAddressTextBox.Text, con, selectedMessageId);
                     object ra;
                     if (numrow < 1)
                     {
-                        con.Execute("INSERT INTO veri (kimden,email_adres,ethirazsiram,mesaj_id) VALUES ('" + addNameTextBox.Text.Replace("'", "''") + "','" + addAddressTextBox.Text.Replace("'", "''") + "','" + addSenderTextBox.Text.Replace("'", "''") + "'," + selectedTableId + ")", out ra, 0);
+                        con.Execute("INSERT INTO veri (kimden,email_adres,ethirazsiram,mesaj_id) VALUES ('" + addNameTextBox.Text.Replace("'", "''") + "','" + addAddressTextBox.Text.Replace("'", "''") + "','" + addSenderTextBox.Text.Replace("'", "''") + "'," + selectedMessageId + ")", out ra, 0);
                     }
                     else
                     {
@@ -1325,7 +1325,7 @@ public partial class MainForm : Form
 
             string indexSelected = messagesListView.SelectedItems[0].SubItems[0].Text;
 
-            this.selectedTableId = Convert.ToInt32(indexSelected);
+            this.selectedMessageId = Convert.ToInt32(indexSelected);
             this.LoadRecords("%");
             recipientButton3.Enabled = true;
             recipientButton1.Enabled = true;

@@ -93,8 +93,8 @@ public class SettingsTests
             + "INSERT INTO Rel VALUES ('beta'), ('alfa'); INSERT INTO uyelik_ayar VALUES (' Ayse ');"))
         {
             Assert.Equal(new[] { "Ofis", "Ev" }, Ui.Get<ComboBox>(form, "accountCombo").Items.Cast<object>().Select(i => i.ToString()));
-            Assert.Equal(new[] { "1 Ofis Aktif", "2 Ev Pasif" }, Items(form.UserList));
-            Assert.Equal(new[] { "alfa", "beta" }, Items(form.SearchResults));
+            Assert.Equal(new[] { "1 Ofis Aktif", "2 Ev Pasif" }, Items(form.DomainList));
+            Assert.Equal(new[] { "alfa", "beta" }, Items(form.CategoryList));
             Assert.Equal("2", Ui.Get<Label>(form, "categoryCountLabel").Text);
             Assert.True(Ui.Get<RadioButton>(form, "smtpServerRadio").Checked);
             Assert.False(Ui.Get<RadioButton>(form, "localServerRadio").Checked);
@@ -233,23 +233,23 @@ public class SettingsTests
         {
             Domain(form, "addDomainButton", "uc.example", "Uc", "1");
             Domain(form, "insertDomainButton", "dort.example", "Dort", "1");
-            Assert.Equal(new[] { "1 Bir Pasif", "2 Iki Pasif", "45 Uc Pasif", "46 Dort Pasif" }, Items(form.UserList));
+            Assert.Equal(new[] { "1 Bir Pasif", "2 Iki Pasif", "45 Uc Pasif", "46 Dort Pasif" }, Items(form.DomainList));
             Assert.Equal("uc.example dort.example", Row("SELECT group_concat(iisAddr, ' ') FROM Ayar WHERE ID > 44"));
             Assert.Equal("", Ui.Get<MaskedTextBox>(form, "domainNameBox").Text);
 
-            form.UserList.Items[1].Selected = true;
+            form.DomainList.Items[1].Selected = true;
             Assert.Empty(Do(() => Ui.Click(form, "setOwnerButton")));
             Assert.Equal("1:0 2:1 44:0 45:0 46:0", Row(Owners));
-            form.UserList.Items[1].Selected = true;
+            form.DomainList.Items[1].Selected = true;
             Assert.Empty(Do(() => Ui.Click(form, "activateDomainButton")));
             Assert.Equal("2", Row("SELECT group_concat(ID) FROM Ayar WHERE Aktifstatu = 1"));
-            Assert.Equal(new[] { "1 Bir Pasif", "2 Iki Aktif", "45 Uc Pasif", "46 Dort Pasif" }, Items(form.UserList));
+            Assert.Equal(new[] { "1 Bir Pasif", "2 Iki Aktif", "45 Uc Pasif", "46 Dort Pasif" }, Items(form.DomainList));
 
-            form.UserList.Items[0].Selected = true;
+            form.DomainList.Items[0].Selected = true;
             Do(() => Ui.Click(form, "deleteDomainButton"), DialogResult.Yes);
-            form.UserList.Items[0].Selected = true;
+            form.DomainList.Items[0].Selected = true;
             Do(() => Ui.Click(form, "removeDomainButton"), DialogResult.Yes);
-            Assert.Equal(new[] { "45 Uc Pasif", "46 Dort Pasif" }, Items(form.UserList));
+            Assert.Equal(new[] { "45 Uc Pasif", "46 Dort Pasif" }, Items(form.DomainList));
         }
     }
 
@@ -260,11 +260,11 @@ public class SettingsTests
         {
             Assert.Throws<FormatException>(() => Domain(form, "addDomainButton", "uc.example", "Uc", "bir"));
             Assert.Throws<FormatException>(() => Domain(form, "insertDomainButton", "uc.example", "Uc", "bir"));
-            form.UserList.Items[0].Selected = true;
+            form.DomainList.Items[0].Selected = true;
             Do(() => Ui.Click(form, "deleteDomainButton"), DialogResult.No);
-            form.UserList.Items[0].Selected = true;
+            form.DomainList.Items[0].Selected = true;
             Assert.Equal(new[] { Text("LastDomainText") }, Do(() => Ui.Click(form, "removeDomainButton"), DialogResult.Yes));
-            Assert.Equal(new[] { "1 Bir Pasif" }, Items(form.UserList));
+            Assert.Equal(new[] { "1 Bir Pasif" }, Items(form.DomainList));
         }
     }
 
@@ -282,29 +282,29 @@ public class SettingsTests
             }
             box.Text = "alfa";
             Assert.Equal(new[] { "alfa :Bu Kategorı Mevcut" }, Do(() => Ui.Click(form, "addCategoryButton")));
-            Assert.Equal(new[] { "alfa" }, form.SearchResults.SelectedItems.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.Equal(new[] { "alfa" }, form.CategoryList.SelectedItems.Cast<ListViewItem>().Select(i => i.Text));
             Assert.Equal("4", Ui.Get<Label>(form, "categoryCountLabel").Text);
 
             TextBox search = Ui.Get<TextBox>(form, "searchBox");
             search.Text = "alf";
             Ui.Click(form, "searchButton");
-            Assert.Equal(new[] { "alfa", "alfabe" }, Items(form.SearchResults));
+            Assert.Equal(new[] { "alfa", "alfabe" }, Items(form.CategoryList));
             search.Text = "bet";
             Ui.Raise(search, "OnKeyUp", new KeyEventArgs(Keys.T));
-            Assert.Equal(new[] { "beta" }, Items(form.SearchResults));
+            Assert.Equal(new[] { "beta" }, Items(form.CategoryList));
 
             search.Text = "alf";
             Ui.Click(form, "searchButton");
-            foreach (ListViewItem item in form.SearchResults.Items) item.Selected = true;
+            foreach (ListViewItem item in form.CategoryList.Items) item.Selected = true;
             Do(() => Ui.Click(form, "deleteCategoryButton"), DialogResult.Yes);
-            Assert.Equal(new[] { "beta", "def.*" }, Items(form.SearchResults));
+            Assert.Equal(new[] { "beta", "def.*" }, Items(form.CategoryList));
 
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(file, "*.abc.*\n*.def.*\nbozuk\n*.abc.*\n");
             OpenFileDialog dialog = Ui.Get<OpenFileDialog>(form, "importDialog");
             Assert.Equal(new[] { "Toplam Gonderi Sayısı = 4,\nKac adet eklendigi = 1,\nKac adet format hatalı = 1,\nKac adet daha once varmı = 2" },
                 Ui.Answer(DialogResult.OK, () => Ui.Click(form, "importButton"), dialog, file));
-            Assert.Equal(new[] { "abc.*", "beta", "def.*" }, Items(form.SearchResults));
+            Assert.Equal(new[] { "abc.*", "beta", "def.*" }, Items(form.CategoryList));
         }
     }
 
