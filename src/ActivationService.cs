@@ -30,15 +30,13 @@ class ActivationService {
         OperatingSystem osInfo = Environment.OSVersion;
         Version version = osInfo.Version;
         String versionName = StringLookup.SR(53);
-        bool condition = osInfo.Platform == PlatformID.Win32Windows;
-        if (condition) {
+        if (osInfo.Platform == PlatformID.Win32Windows) {
             switch (version.Minor) {
             case 0:
                 versionName = StringLookup.SR(54);
                 break;
             case 10:
-                condition = version.Revision.ToString() == StringLookup.SR(55);
-                if (condition) {
+                if (version.Revision.ToString() == StringLookup.SR(55)) {
                     versionName = StringLookup.SR(56);
                 } else {
                     versionName = StringLookup.SR(57);
@@ -49,8 +47,7 @@ class ActivationService {
                 break;
             }
         } else {
-            condition = osInfo.Platform == PlatformID.Win32NT;
-            if (condition) {
+            if (osInfo.Platform == PlatformID.Win32NT) {
                 switch (version.Major) {
                 case 3:
                     versionName = StringLookup.SR(59);
@@ -59,16 +56,14 @@ class ActivationService {
                     versionName = StringLookup.SR(60);
                     break;
                 case 5:
-                    condition = version.Minor == 0;
-                    if (condition) {
+                    if (version.Minor == 0) {
                         versionName = StringLookup.SR(61);
                     } else {
                         versionName = StringLookup.SR(62);
                     }
                     break;
                 case 6:
-                    condition = version.Minor == 0;
-                    if (condition) {
+                    if (version.Minor == 0) {
                         versionName = StringLookup.SR(63);
                     } else {
                         versionName = StringLookup.SR(64);
@@ -321,8 +316,7 @@ class ActivationService {
             letter = Convert.ToChar(Convert.ToInt32(Math.Floor(26 * random.NextDouble() + 65)));
             builder.Append(letter);
         }
-        bool condition = lowerCase;
-        if (condition) return builder.ToString().ToLower(); else return builder.ToString();
+        if (lowerCase) return builder.ToString().ToLower(); else return builder.ToString();
     }
     public static String BaseFolder = string.Empty;
     public static String DataFileName = StringLookup.SR(101);
